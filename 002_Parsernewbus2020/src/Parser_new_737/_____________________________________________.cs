@@ -1,0 +1,46 @@
+namespace Parser_new_737 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class ФайлДокументОтчетПланФХДИстФинансИзмВнутрПрив {
+        
+        private ИспПНБезАТип измВнутрПривВсField;
+        
+        private ИспПНТип увОстВнуРасчField;
+        
+        private ИспПНТип умОстВнуРасчField;
+        
+        /// <remarks/>
+        public ИспПНБезАТип ИзмВнутрПривВс {
+            get {
+                return this.измВнутрПривВсField;
+            }
+            set {
+                this.измВнутрПривВсField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ИспПНТип УвОстВнуРасч {
+            get {
+                return this.увОстВнуРасчField;
+            }
+            set {
+                this.увОстВнуРасчField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ИспПНТип УмОстВнуРасч {
+            get {
+                return this.умОстВнуРасчField;
+            }
+            set {
+                this.умОстВнуРасчField = value;
+            }
+        }
+    }
+}

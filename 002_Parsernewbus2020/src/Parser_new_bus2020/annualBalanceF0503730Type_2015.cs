@@ -1,0 +1,106 @@
+using System.Xml.Serialization;
+
+namespace Parser_new_bus2020 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class annualBalanceF0503730Type_2015 : institutionPositionType {
+        
+        private string formationPeriodField;
+        
+        private annualBalanceFounderDataType_2015_OKVED generalDataField;
+        
+        private reportItemF0503730TopLevelType_2015[] nonFinancialAssetsField;
+        
+        private reportItemF0503730TopLevelType_2015[] financialAssetsField;
+        
+        private reportItemF0503730TopLevelType_2015[] commitmentsField;
+        
+        private reportItemF0503730TopLevelType_2015[] financialResultField;
+        
+        private reportItemF0503730TopLevelType_2015[] referenceField;
+        
+        private documentType[] documentField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string formationPeriod {
+            get {
+                return this.formationPeriodField;
+            }
+            set {
+                this.formationPeriodField = value;
+            }
+        }
+        
+        public annualBalanceFounderDataType_2015_OKVED generalData {
+            get {
+                return this.generalDataField;
+            }
+            set {
+                this.generalDataField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable=false)]
+        public reportItemF0503730TopLevelType_2015[] nonFinancialAssets {
+            get {
+                return this.nonFinancialAssetsField;
+            }
+            set {
+                this.nonFinancialAssetsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable=false)]
+        public reportItemF0503730TopLevelType_2015[] financialAssets {
+            get {
+                return this.financialAssetsField;
+            }
+            set {
+                this.financialAssetsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable=false)]
+        public reportItemF0503730TopLevelType_2015[] commitments {
+            get {
+                return this.commitmentsField;
+            }
+            set {
+                this.commitmentsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable=false)]
+        public reportItemF0503730TopLevelType_2015[] financialResult {
+            get {
+                return this.financialResultField;
+            }
+            set {
+                this.financialResultField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable=false)]
+        public reportItemF0503730TopLevelType_2015[] reference {
+            get {
+                return this.referenceField;
+            }
+            set {
+                this.referenceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("document")]
+        public documentType[] document {
+            get {
+                return this.documentField;
+            }
+            set {
+                this.documentField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Parser_new_bus2020 {
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlanTypePlanPaymentIndex {
+        
+        private financialActivityPlanTypePlanPaymentIndexPlanInpayments planInpaymentsField;
+        
+        private financialActivityPlanTypePlanPaymentIndexPlanPayments planPaymentsField;
+        
+        public financialActivityPlanTypePlanPaymentIndexPlanInpayments planInpayments {
+            get {
+                return this.planInpaymentsField;
+            }
+            set {
+                this.planInpaymentsField = value;
+            }
+        }
+        
+        public financialActivityPlanTypePlanPaymentIndexPlanPayments planPayments {
+            get {
+                return this.planPaymentsField;
+            }
+            set {
+                this.planPaymentsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Parser_new_bus2020 {
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeAdditionalBranch : branchChildVSRIType {
+        private string shortNameField;
+        
+        public string shortName {
+            get {
+                return this.shortNameField;
+            }
+            set {
+                this.shortNameField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Parser_new_bus2020 {
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeOtherFounder : refNsiConsRegSoftType {
+        private founderAuthoritiesVSRIType authoritiesField;
+        
+        public founderAuthoritiesVSRIType authorities {
+            get {
+                return this.authoritiesField;
+            }
+            set {
+                this.authoritiesField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+namespace Parser_new_bus2023 {
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+public class reportActivityResultTypeAssetsUseVehiclesNotUsedVehiclesTransports {
+    
+    private typeTransportsType transportsTypeField;
+    
+    private reportActivityResultTypeAssetsUseVehiclesNotUsedVehiclesTransportsNotUsedVehiclesTransport[] notUsedVehiclesTransportField;
+    
+    private temporaryUsedOtherType temporaryUsedOtherField;
+    
+    private notUsedType notUsedField;
+    
+    public typeTransportsType TransportsType {
+        get {
+            return this.transportsTypeField;
+        }
+        set {
+            this.transportsTypeField = value;
+        }
+    }
+    
+    [System.Xml.Serialization.XmlElementAttribute("notUsedVehiclesTransport")]
+    public reportActivityResultTypeAssetsUseVehiclesNotUsedVehiclesTransportsNotUsedVehiclesTransport[] notUsedVehiclesTransport {
+        get {
+            return this.notUsedVehiclesTransportField;
+        }
+        set {
+            this.notUsedVehiclesTransportField = value;
+        }
+    }
+    
+    public temporaryUsedOtherType temporaryUsedOther {
+        get {
+            return this.temporaryUsedOtherField;
+        }
+        set {
+            this.temporaryUsedOtherField = value;
+        }
+    }
+    
+    public notUsedType notUsed {
+        get {
+            return this.notUsedField;
+        }
+        set {
+            this.notUsedField = value;
+        }
+    }
+}
+}
