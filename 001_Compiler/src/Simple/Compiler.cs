@@ -39,10 +39,10 @@ public class Compiler
 			Console.Error.WriteLine("Usage: simple <source-file> <options> [dot-output-path]");
 			return 1;
 		}
-		parseOptions(args[1]);
-		// The pool must exist before parsing, since parsing and validation record their messages
-		// in it.
+		// The pool must exist before the options are read, since an illegal option, parsing and
+		// validation record their messages in it.
 		Entity.pool = new MessagePool();
+		parseOptions(args[1]);
 		if (optInteractive)
 			return new global::Compiler.InteractiveSession().start();
 		// Only 'v' or 'i' without any output flag stops here without reading the source file.

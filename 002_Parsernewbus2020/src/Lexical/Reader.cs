@@ -173,6 +173,8 @@ namespace Lexical
             image = i;
             span = s;
         }
+        // A token made by the compiler itself (predefined and generated names) has no span.
+        public Token(TokenCode c,string i) : this(c,i,null) {}
         public override string ToString() {
             return span.ToString() + " " + code.ToString() + " " + image;
         }

@@ -119,14 +119,14 @@ namespace Lexical
                     ch = reader.get();
                     // The comment text keeps the terminating line break, which is consumed with
                     // it, so a comment ends a line without a separate NewLine token. A comment on
-                    // the last line with no line break keeps looping until one is found.
+                    // the last line with no line break ends at the end of the source.
                     if (ch=='/') {
                         str = "//";
                         do {
                             reader.forget();
                             ch = reader.get();
                             str += ch;
-                        } while (ch!='\n');
+                        } while (ch!='\n' && ch!='\0');
                         code = TokenCode.Comment;
                     }
                     else if (ch=='=') {
@@ -447,9 +447,10 @@ namespace Lexical
                     break;
             }
             // Records that the next character waiting in the reader is a dot, so that a number
-            // scanned right after it is treated as an integer. The flag is only cleared when a
-            // number is scanned, so it can stay set across other tokens.
+            // scanned right after it is treated as an integer. The flag lasts over the dot token
+            // itself and is cleared by any other token.
             if (ch=='.') IsPrevDot = true;
+            else if (code != TokenCode.Dot) IsPrevDot = false;
             var span = new Span(new Position(reader.logicalLine, lp), new Position(reader.logicalLine, lp + str.Length));
             return new Token(code, str, span);
         }

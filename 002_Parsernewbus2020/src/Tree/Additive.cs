@@ -1,4 +1,4 @@
-using static Lexical;
+using Lexical;
 
 namespace Tree
 {

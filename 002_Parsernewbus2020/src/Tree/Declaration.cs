@@ -1,4 +1,5 @@
 using Lexical;
+using Parser;
 using Service;
 using System.Xml.Linq;
 using static Tree.FunctionDeclaration;

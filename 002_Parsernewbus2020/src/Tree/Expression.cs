@@ -1,4 +1,5 @@
 using Lexical;
+using Parser;
 using System.Xml.Linq;
 
 namespace Tree;
@@ -74,9 +75,9 @@ public class Logical : Binary
         for (; ; )
         {
             var first2 = s.get();
-            if (first2.code != TokenCode.And &&
-                first2.code != TokenCode.Or &&
-                first2.code != TokenCode.Xor)
+            if (first2.code != TokenCode.LogicalAnd &&
+                first2.code != TokenCode.LogicalOr &&
+                first2.code != TokenCode.LogicalXor)
                 break;
             s.forget();
             var e2 = Relational.parse(s, context);
@@ -112,12 +113,12 @@ public class Relational : Binary
         for (; ; )
         {
             var first2 = s.get();
-            if (first2.code != TokenCode.LT &&
-                first2.code != TokenCode.GT &&
-                first2.code != TokenCode.EQ &&
-                first2.code != TokenCode.NE &&
-                first2.code != TokenCode.GE &&
-                first2.code != TokenCode.LE)
+            if (first2.code != TokenCode.Less &&
+                first2.code != TokenCode.Greater &&
+                first2.code != TokenCode.Equal &&
+                first2.code != TokenCode.NonEqual &&
+                first2.code != TokenCode.GreaterEqual &&
+                first2.code != TokenCode.LessEqual)
                 break;
             s.forget();
             var e2 = Additive.parse(s, context);

@@ -1,4 +1,4 @@
-using static Lexical;
+using Lexical;
 
 namespace Tree
 {
@@ -24,8 +24,8 @@ namespace Tree
 
                 switch (t.code)
                 {
-                    case TokenCode.Mul:
-                    case TokenCode.IntDiv:
+                    case TokenCode.Multiply:
+                    case TokenCode.Divide:
                     case TokenCode.Remainder:
                         s.forget();
                         e2 = Unary.parse(s, context);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using static Lexical;
+using Lexical;
 using static Parser.XElementExtension;
 
 namespace Tree

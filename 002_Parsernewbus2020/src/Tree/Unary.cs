@@ -1,5 +1,5 @@
 using System;
-using static Lexical;
+using Lexical;
 using static Parser.XElementExtension;
 
 namespace Tree
