@@ -11,7 +11,7 @@ namespace Aras.Net
     /// Every document made or loaded here has its XmlResolver cleared, so external entities and
     /// DTDs are not fetched.
     /// </summary>
-    static class XmlHelper
+    static class WindowsAuthenticationHelper
     {
         [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         [SuppressMessage("Aras.Rules", "ArasRule2:DoNotCreateXmlDocument")]

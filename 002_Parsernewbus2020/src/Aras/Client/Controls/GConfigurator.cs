@@ -54,9 +54,18 @@ namespace Aras.Client.Controls
             {
                 foreach (Rule rule in nonterminal.Rules)
                 {
-                    // The dispatcher is null, so ParseImplementation throws ArgumentNullException
-                    // before anything is parsed.
-                    if (!bison_configurator.Parse(null, rule.Expression))
+                    // The configurator itself is the dispatcher; it prints each reduced part of
+                    // the expression. A text that does not parse is an invalid expression.
+                    bool valid;
+                    try
+                    {
+                        valid = bison_configurator.Parse(this, rule.Expression);
+                    }
+                    catch (Exception e) when (e is ParseException || e is UnexpectedSymbolException)
+                    {
+                        valid = false;
+                    }
+                    if (!valid)
                     {
                         throw new ArgumentException("Invalid expression");
                     }

@@ -51,6 +51,13 @@ namespace Aras.Client.Controls
         }
 
         /// <summary>
+        /// Copies the definition from an existing token with the matched text, at index zero.
+        /// </summary>
+        public Token(Token token, string text) : this(token, text, 0)
+        {
+        }
+
+        /// <summary>
         /// Copies the definition from an existing token and sets the matched text and index.
         /// RegexOptions is not copied and stays None.
         /// </summary>

@@ -1,0 +1,13 @@
+using System;
+
+namespace Aras.Client.Controls
+{
+    [Serializable()]
+    public class ParseException : Exception
+    {
+        public ParseException(string message) : base(message) { }
+
+        public ParseException(string message, Exception innerException) :
+            base(message, innerException) { }
+    }
+}
