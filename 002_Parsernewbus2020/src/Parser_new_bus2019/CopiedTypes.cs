@@ -1,0 +1,1361 @@
+// Types this contract namespace uses, copied from the fullest copy in another contract namespace.
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace Parser_new_bus2019
+{
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(stateTask640rType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503721Type_2014))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503730Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503721Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503721Type_2015))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(checkInfoReportType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503737Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(founderNetType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503137Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503121Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503730Type_2015))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503730Type_2014))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503127Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(institutionInfoType))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503127Type_2015))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503130Type))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503130Type_2015))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503130Type_2013))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503130Type_2014))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503121Type_2013))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceF0503121Type_2014))]
+    [System.SerializableAttribute()]
+    public abstract class institutionPositionType : changablePositionType {
+        
+        private refNsiConsRegExtendedStrongType placerField;
+        
+        private refNsiConsRegExtendedStrongType initiatorField;
+        
+        private int versionNumberField;
+        
+        private bool versionNumberFieldSpecified;
+        
+        public refNsiConsRegExtendedStrongType placer {
+            get {
+                return this.placerField;
+            }
+            set {
+                this.placerField = value;
+            }
+        }
+        
+        public refNsiConsRegExtendedStrongType initiator {
+            get {
+                return this.initiatorField;
+            }
+            set {
+                this.initiatorField = value;
+            }
+        }
+        
+        public int versionNumber {
+            get {
+                return this.versionNumberField;
+            }
+            set {
+                this.versionNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool versionNumberSpecified {
+            get {
+                return this.versionNumberFieldSpecified;
+            }
+            set {
+                this.versionNumberFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    public class refNsiOkatoType
+    {
+
+        private string codeField;
+
+        private string nameField;
+
+        /// <remarks/>
+        public string code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(institutionBudgetStrongType))]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class refNsiBudgetStrongType
+    {        
+        private string codeField;
+        private string nameField;
+        
+        /// <remarks/>
+        public string code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class institutionBudgetStrongType : refNsiBudgetStrongType
+    {
+        private budgetTypeType typeField;
+        
+        /// <remarks/>
+        public budgetTypeType type
+        {
+            get
+            {
+                return this.typeField;
+            }
+            set
+            {
+                this.typeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class violationType {
+        
+        private string codeField;
+        
+        private violationLevelType levelField;
+        
+        private string nameField;
+        
+        private string descriptionField;
+        
+        /// <remarks/>
+        public string code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public violationLevelType level {
+            get {
+                return this.levelField;
+            }
+            set {
+                this.levelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string description {
+            get {
+                return this.descriptionField;
+            }
+            set {
+                this.descriptionField = value;
+            }
+        }
+    }
+
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeSupervisionProcedure
+    {
+        private string formField;
+
+        private string rateField;
+
+        private refNsiOgsSoftType1 supervisorField;
+
+        public string form
+        {
+            get
+            {
+                return this.formField;
+            }
+            set
+            {
+                this.formField = value;
+            }
+        }
+
+        public string rate
+        {
+            get
+            {
+                return this.rateField;
+            }
+            set
+            {
+                this.rateField = value;
+            }
+        }
+
+        public refNsiOgsSoftType1 supervisor
+        {
+            get
+            {
+                return this.supervisorField;
+            }
+            set
+            {
+                this.supervisorField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public class stateTask640rTypeService : refNsiService640rType {
+        
+        private int ordinalNumberField;
+        
+        private refNsiCustomerCategoryType[] categoryField;
+        
+        private bool payServiceField;
+        
+        private bool payServiceFieldSpecified;
+        
+        private decimal averagePriceField;
+        
+        private bool averagePriceFieldSpecified;
+        
+        private stateTask640rTypeServicePriceEnactment[] priceEnactmentField;
+        
+        private stateTask640rTypeServiceRenderEnactment[] renderEnactmentField;
+        
+        private stateTask640rTypeServiceInformingProcedure[] informingProcedureField;
+        
+        private serviceIndex640rType[] qualityIndexField;
+        
+        private stateTask640rTypeServiceVolumeIndex[] volumeIndexField;
+        
+        private stateTask640rTypeServiceIndexes[] indexesField;
+        
+        public int ordinalNumber {
+            get {
+                return this.ordinalNumberField;
+            }
+            set {
+                this.ordinalNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("category")]
+        public refNsiCustomerCategoryType[] category {
+            get {
+                return this.categoryField;
+            }
+            set {
+                this.categoryField = value;
+            }
+        }
+        
+        public bool payService {
+            get {
+                return this.payServiceField;
+            }
+            set {
+                this.payServiceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool payServiceSpecified {
+            get {
+                return this.payServiceFieldSpecified;
+            }
+            set {
+                this.payServiceFieldSpecified = value;
+            }
+        }
+        
+        public decimal averagePrice {
+            get {
+                return this.averagePriceField;
+            }
+            set {
+                this.averagePriceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool averagePriceSpecified {
+            get {
+                return this.averagePriceFieldSpecified;
+            }
+            set {
+                this.averagePriceFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("priceEnactment")]
+        public stateTask640rTypeServicePriceEnactment[] priceEnactment {
+            get {
+                return this.priceEnactmentField;
+            }
+            set {
+                this.priceEnactmentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("renderEnactment")]
+        public stateTask640rTypeServiceRenderEnactment[] renderEnactment {
+            get {
+                return this.renderEnactmentField;
+            }
+            set {
+                this.renderEnactmentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("informingProcedure")]
+        public stateTask640rTypeServiceInformingProcedure[] informingProcedure {
+            get {
+                return this.informingProcedureField;
+            }
+            set {
+                this.informingProcedureField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("qualityIndex")]
+        public serviceIndex640rType[] qualityIndex {
+            get {
+                return this.qualityIndexField;
+            }
+            set {
+                this.qualityIndexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("volumeIndex")]
+        public stateTask640rTypeServiceVolumeIndex[] volumeIndex {
+            get {
+                return this.volumeIndexField;
+            }
+            set {
+                this.volumeIndexField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("indexes")]
+        public stateTask640rTypeServiceIndexes[] indexes {
+            get {
+                return this.indexesField;
+            }
+            set {
+                this.indexesField = value;
+            }
+        }
+    }
+
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeReportRequirements
+    {
+        private string periodicityTermField;
+
+        private string[] deliveryTermField;
+
+        private string[] otherRequirementField;
+
+        private string[] otherIndicatorsField;
+
+        public string periodicityTerm
+        {
+            get
+            {
+                return this.periodicityTermField;
+            }
+            set
+            {
+                this.periodicityTermField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("deliveryTerm")]
+        public string[] deliveryTerm
+        {
+            get
+            {
+                return this.deliveryTermField;
+            }
+            set
+            {
+                this.deliveryTermField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("otherRequirement")]
+        public string[] otherRequirement
+        {
+            get
+            {
+                return this.otherRequirementField;
+            }
+            set
+            {
+                this.otherRequirementField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("otherIndicators")]
+        public string[] otherIndicators
+        {
+            get
+            {
+                return this.otherIndicatorsField;
+            }
+            set
+            {
+                this.otherIndicatorsField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeOther {
+        
+        private employeeType[] chiefField;
+        
+        private institutionInfoTypeOtherFounder[] founderField;
+        
+        private System.DateTime ogrnDataField;
+        
+        private bool ogrnDataFieldSpecified;
+        
+        [XmlElementAttribute("chief")]
+        public employeeType[] chief {
+            get {
+                return this.chiefField;
+            }
+            set {
+                this.chiefField = value;
+            }
+        }
+        
+        [XmlElementAttribute("founder")]
+        public institutionInfoTypeOtherFounder[] founder {
+            get {
+                return this.founderField;
+            }
+            set {
+                this.founderField = value;
+            }
+        }
+        
+        [XmlElementAttribute(DataType="date")]
+        public System.DateTime ogrnData {
+            get {
+                return this.ogrnDataField;
+            }
+            set {
+                this.ogrnDataField = value;
+            }
+        }
+        
+        [XmlIgnoreAttribute()]
+        public bool ogrnDataSpecified {
+            get {
+                return this.ogrnDataFieldSpecified;
+            }
+            set {
+                this.ogrnDataFieldSpecified = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeDocument : documentType {
+        private institutionInfoDocumentTypeType typeField;
+        
+        public institutionInfoDocumentTypeType type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeAdditional {
+        
+        private refNsiInstitutionTypeType institutionTypeField;
+        
+        private institutionInfoTypeAdditionalPpo ppoField;
+        
+        private string phoneField;
+        
+        private string wwwField;
+        
+        private branchParentVSRIType branchInfoField;
+        
+        private institutionInfoTypeAdditionalBranch[] branchField;
+        
+        private string sectionField;
+        
+        private institutionEnactmentVSRIType enactmentField;
+        
+        private refNsiOkatoType okatoField;
+        
+        private institutionActivityType[] activityField;
+        
+        private string eMailField;
+        
+        public refNsiInstitutionTypeType institutionType {
+            get {
+                return this.institutionTypeField;
+            }
+            set {
+                this.institutionTypeField = value;
+            }
+        }
+        
+        public institutionInfoTypeAdditionalPpo ppo {
+            get {
+                return this.ppoField;
+            }
+            set {
+                this.ppoField = value;
+            }
+        }
+        
+        public string phone {
+            get {
+                return this.phoneField;
+            }
+            set {
+                this.phoneField = value;
+            }
+        }
+        
+        public string www {
+            get {
+                return this.wwwField;
+            }
+            set {
+                this.wwwField = value;
+            }
+        }
+        
+        public branchParentVSRIType branchInfo {
+            get {
+                return this.branchInfoField;
+            }
+            set {
+                this.branchInfoField = value;
+            }
+        }
+        
+        [XmlElementAttribute("branch")]
+        public institutionInfoTypeAdditionalBranch[] branch {
+            get {
+                return this.branchField;
+            }
+            set {
+                this.branchField = value;
+            }
+        }
+        
+        public string section {
+            get {
+                return this.sectionField;
+            }
+            set {
+                this.sectionField = value;
+            }
+        }
+        
+        public institutionEnactmentVSRIType enactment {
+            get {
+                return this.enactmentField;
+            }
+            set {
+                this.enactmentField = value;
+            }
+        }
+        
+        public refNsiOkatoType okato {
+            get {
+                return this.okatoField;
+            }
+            set {
+                this.okatoField = value;
+            }
+        }
+        
+        [XmlElementAttribute("activity")]
+        public institutionActivityType[] activity {
+            get {
+                return this.activityField;
+            }
+            set {
+                this.activityField = value;
+            }
+        }
+        
+        public string eMail {
+            get {
+                return this.eMailField;
+            }
+            set {
+                this.eMailField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceBudgetGeneralDataTypeCommon2014))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class annualBalanceGeneralDataTypeCommon2014
+    {
+
+        private System.DateTime dateField;
+
+        private periodicityType periodicityField;
+
+        private refNsiOkeiType okeiField;
+
+        private string okpoField;
+
+        private string sectionField;
+
+        private refNsiOktmoType oktmoField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime date
+        {
+            get
+            {
+                return this.dateField;
+            }
+            set
+            {
+                this.dateField = value;
+            }
+        }
+
+        /// <remarks/>
+        public periodicityType periodicity
+        {
+            get
+            {
+                return this.periodicityField;
+            }
+            set
+            {
+                this.periodicityField = value;
+            }
+        }
+
+        /// <remarks/>
+        public refNsiOkeiType okei
+        {
+            get
+            {
+                return this.okeiField;
+            }
+            set
+            {
+                this.okeiField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string okpo
+        {
+            get
+            {
+                return this.okpoField;
+            }
+            set
+            {
+                this.okpoField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string section
+        {
+            get
+            {
+                return this.sectionField;
+            }
+            set
+            {
+                this.sectionField = value;
+            }
+        }
+
+        /// <remarks/>
+        public refNsiOktmoType oktmo
+        {
+            get
+            {
+                return this.oktmoField;
+            }
+            set
+            {
+                this.oktmoField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeServiceVolumeIndex : serviceIndex640rType {
+        
+        private stateTask640rTypeServiceVolumeIndexAveragePrice averagePriceField;
+        
+        private stateTask640rTypeServiceVolumeIndexDistribution[] distributionField;
+        
+        /// <remarks/>
+        public stateTask640rTypeServiceVolumeIndexAveragePrice averagePrice {
+            get {
+                return this.averagePriceField;
+            }
+            set {
+                this.averagePriceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("distribution")]
+        public stateTask640rTypeServiceVolumeIndexDistribution[] distribution {
+            get {
+                return this.distributionField;
+            }
+            set {
+                this.distributionField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeServiceRenderEnactment {
+        
+        private string typeField;
+        
+        private refNsiOgsSoftType authorField;
+        
+        private System.DateTime dateField;
+        
+        private string numberField;
+        
+        private string nameField;
+        
+        /// <remarks/>
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public refNsiOgsSoftType author {
+            get {
+                return this.authorField;
+            }
+            set {
+                this.authorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string number {
+            get {
+                return this.numberField;
+            }
+            set {
+                this.numberField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    public class stateTask640rTypeServicePriceEnactment {
+        
+        private string typeField;
+        
+        private refNsiOgsSoftType authorField;
+        
+        private System.DateTime dateField;
+        
+        private string numberField;
+        
+        private string nameField;
+        
+        public string type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
+        
+        public refNsiOgsSoftType author {
+            get {
+                return this.authorField;
+            }
+            set {
+                this.authorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+            }
+        }
+        
+        public string number {
+            get {
+                return this.numberField;
+            }
+            set {
+                this.numberField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeServiceInformingProcedure {
+        
+        private string methodField;
+        
+        private string contentField;
+        
+        private string rateField;
+        
+        /// <remarks/>
+        public string method {
+            get {
+                return this.methodField;
+            }
+            set {
+                this.methodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string content {
+            get {
+                return this.contentField;
+            }
+            set {
+                this.contentField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string rate {
+            get {
+                return this.rateField;
+            }
+            set {
+                this.rateField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class serviceIndex640rType {
+        
+        private serviceIndex640rTypeIndex indexField;
+        
+        private string deviationField;
+        
+        private serviceIndex640rTypeValueYear valueYearField;
+        
+        private serviceIndex640rTypeValueActual[] valueActualField;
+
+        /// <remarks/>
+        public serviceIndex640rTypeIndex index {
+            get {
+                return this.indexField;
+            }
+            set {
+                this.indexField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string deviation {
+            get {
+                return this.deviationField;
+            }
+            set {
+                this.deviationField = value;
+            }
+        }
+
+        /// <remarks/>
+        public serviceIndex640rTypeValueYear valueYear {
+            get {
+                return this.valueYearField;
+            }
+            set {
+                this.valueYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("valueActual")]
+        public serviceIndex640rTypeValueActual[] valueActual {
+            get {
+                return this.valueActualField;
+            }
+            set {
+                this.valueActualField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeOtherFounder : refNsiConsRegSoftType {
+        private founderAuthoritiesVSRIType authoritiesField;
+        
+        public founderAuthoritiesVSRIType authorities {
+            get {
+                return this.authoritiesField;
+            }
+            set {
+                this.authoritiesField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeAdditionalPpo {
+        
+        private string nameField;
+        
+        private refNsiOktmoType oktmoField;
+        
+        private refNsiOkatoType okatoField;
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public refNsiOktmoType oktmo {
+            get {
+                return this.oktmoField;
+            }
+            set {
+                this.oktmoField = value;
+            }
+        }
+        
+        public refNsiOkatoType okato {
+            get {
+                return this.okatoField;
+            }
+            set {
+                this.okatoField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class institutionInfoTypeAdditionalBranch : branchChildVSRIType {
+        private string shortNameField;
+        
+        public string shortName {
+            get {
+                return this.shortNameField;
+            }
+            set {
+                this.shortNameField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class serviceIndex640rTypeValueYear {
+        
+        private string reportYearField;
+        
+        private string currentYearField;
+        
+        private string nextYearField;
+        
+        private string planFirstYearField;
+        
+        private string planLastYearField;
+
+        /// <remarks/>
+        public string reportYear {
+            get {
+                return this.reportYearField;
+            }
+            set {
+                this.reportYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string currentYear {
+            get {
+                return this.currentYearField;
+            }
+            set {
+                this.currentYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string nextYear {
+            get {
+                return this.nextYearField;
+            }
+            set {
+                this.nextYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string planFirstYear {
+            get {
+                return this.planFirstYearField;
+            }
+            set {
+                this.planFirstYearField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string planLastYear {
+            get {
+                return this.planLastYearField;
+            }
+            set {
+                this.planLastYearField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class serviceIndex640rTypeValueActual {
+        
+        private string reportGUIDField;
+        
+        private string actualValueField;
+        
+        private string rejectField;
+        
+        private string rejectReasonField;
+        
+        private decimal averagePriceField;
+        
+        private bool averagePriceFieldSpecified;
+
+        /// <remarks/>
+        public string reportGUID {
+            get {
+                return this.reportGUIDField;
+            }
+            set {
+                this.reportGUIDField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string actualValue {
+            get {
+                return this.actualValueField;
+            }
+            set {
+                this.actualValueField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string reject {
+            get {
+                return this.rejectField;
+            }
+            set {
+                this.rejectField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string rejectReason {
+            get {
+                return this.rejectReasonField;
+            }
+            set {
+                this.rejectReasonField = value;
+            }
+        }
+
+        /// <remarks/>
+        public decimal averagePrice {
+            get {
+                return this.averagePriceField;
+            }
+            set {
+                this.averagePriceField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool averagePriceSpecified {
+            get {
+                return this.averagePriceFieldSpecified;
+            }
+            set {
+                this.averagePriceFieldSpecified = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class serviceIndex640rTypeIndex {
+        
+        private string regNumField;
+        
+        private string nameField;
+        
+        private refNsiOkeiType unitField;
+
+        /// <remarks/>
+        public string regNum {
+            get {
+                return this.regNumField;
+            }
+            set {
+                this.regNumField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+
+        /// <remarks/>
+        public refNsiOkeiType unit {
+            get {
+                return this.unitField;
+            }
+            set {
+                this.unitField = value;
+            }
+        }
+    }
+}
