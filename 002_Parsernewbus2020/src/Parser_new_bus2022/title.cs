@@ -1,4 +1,3 @@
-using Excel = Microsoft.Office.Interop.Excel;
 using System;
 using System.Windows;
 using System.ComponentModel;
@@ -10,7 +9,6 @@ using ClosedXML.Excel;
 using ClosedXML;
 using System.Windows.Forms;
 using System.IO.Compression;
-using Parser.ce;
 
 namespace Parser_new_bus2022
 {
