@@ -17,6 +17,7 @@ namespace Parser_new.Tests
         string dir, dbf, output;
         string[] args;
 
+        // The 2021 bus arguments: output folder, INN, annual, month 12, .dbf folder, year.
         [SetUp]
         public void SetUp()
         {
@@ -31,11 +32,11 @@ namespace Parser_new.Tests
             Dbf(dbf + "org.dbf", "id N5, inn C12, plat_mark C3",
                 new object[] { 1, Inn, "БД" }, new object[] { 2, Inn, "ГМЗ" }, new object[] { 3, Inn, "ПДД" });
             Dbf(dbf + "membux.dbf", 1251, "okpo_bux C10, name1_bux C40, name2_bux C40",
-                new object[] { "12345678", "Иванова", "Департамент образования" });
+                new object[] { "12345678", "Иванова", "Министерство образования" });
         }
 
         [TearDown]
-        public void TearDown() { if (Environment.GetEnvironmentVariable("KEEP") == null) Directory.Delete(dir, true); }
+        public void TearDown() => Directory.Delete(dir, true);
 
         XDocument Report(string form)
         {
@@ -67,8 +68,7 @@ namespace Parser_new.Tests
             Assert.That(Org.GetInstitutionByInn(Inn).ID, Is.EqualTo(school.ID));
         }
 
-        [Test]
-        public void F121WritesTheBalance()
+        void Tables121()
         {
             Dbf(dbf + "templ21.dbf", "k_name C60, str_num I, str_kod C3, calc_mark L, str_num1 N5",
                 new object[] { "Доходы", 10, "100", true, 10 },
@@ -78,17 +78,141 @@ namespace Parser_new.Tests
                 new object[] { 12, 1, 10, 10, 100.5m, 0m, 100.5m },
                 new object[] { 12, 1, 30, 30, 60m, 0m, 60m },
                 new object[] { 12, 1, 150, 150, 70m, 5m, 75m });
+        }
+
+        [Test]
+        public void F121WritesTheBalance()
+        {
+            Tables121();
             var report = new f121_2022();
-            var messages = Messages(() =>
-            {
-                Assert.That(report.LoadData(args), Is.True);
-                Assert.That(report.data121.Rows.Count, Is.EqualTo(3));
-                report.FastXml(args);
-            });
-            Assert.That(messages, Is.Empty);
+            Assert.That(Run(report.LoadData, () => report.data121.Rows.Count, report.FastXml), Is.True);
+            Assert.That(report.data121.Rows.Count, Is.EqualTo(3));
             var xml = Report("121");
             Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
+            Assert.That(Values(xml, "regNum"), Does.Contain("03730000009"));
             Assert.That(Values(xml, "total"), Does.Contain("100.5").And.Contain("75"));
+        }
+
+        [Test]
+        public void NoFileForAnotherOrganisationOrAMonthWithoutRows()
+        {
+            Tables121();
+            args[5] = "6";
+            var report = new f121_2022();
+            Assert.That(Run(report.LoadData, () => report.data121.Rows.Count, report.FastXml), Is.False);
+            args[5] = "12";
+            args[2] = "7709999999";
+            report = new f121_2022();
+            Assert.That(Run(report.LoadData, () => report.data121.Rows.Count, report.FastXml), Is.False);
+            Assert.That(Directory.GetFiles(output), Is.Empty);
+        }
+
+        // Runs a report as Program.cs does; true when it wrote its file.
+        bool Run(Func<string[], bool> load, Func<int> rows, Action<string[]> write)
+        {
+            bool written = false;
+            var messages = Messages(() =>
+            {
+                if (load(args) && rows() != 0)
+                {
+                    write(args);
+                    written = true;
+                }
+            });
+            Assert.That(messages, Is.Empty);
+            return written;
+        }
+
+        [Test]
+        public void F127WritesTheBudgetExecution()
+        {
+            const string income = "kod C20, k_name C60, str_num N7, plan N15.2, k_fact N15.2, b_fact N15.2, n_fact N15.2, fact N15.2, saldo N15.2, calc_mark L, org_id N5, month_n N2";
+            Dbf(dbf + "kdoh_127.dbf", income,
+                new object[] { "00085000000000000000", "Доходы бюджета - всего", 100, 500m, 0m, 0m, 0m, 450m, 50m, true, 1, 12 },
+                new object[] { "07511301995050000130", "Доходы от оказания услуг", 110, 500m, 0m, 0m, 0m, 450m, 50m, false, 1, 12 });
+            Dbf(dbf + "kras_127.dbf", "ved C3, rasd C4, cst C10, vid C3, eco_st C3, eco_name C60, str_num N7, plan N15.2, limit N15.2, k_fact N15.2, b_fact N15.2, n_fact N15.2, fact N15.2, p_saldo N15.2, l_saldo N15.2, calc_mark L, org_id N5, month_n N2",
+                new object[] { "000", "9600", "0000000000", "000", "000", "Расходы бюджета - всего", 200, 300m, 300m, 0m, 0m, 0m, 280m, 20m, 20m, true, 1, 12 },
+                new object[] { "075", "0702", "0120100590", "611", "241", "Субсидии", 210, 300m, 300m, 0m, 0m, 0m, 280m, 20m, 20m, false, 1, 12 });
+            Dbf(dbf + "kist_127.dbf", income,
+                new object[] { "00090000000000000000", "Источники - всего", 5000010, 0m, 0m, 0m, 0m, -170m, 0m, true, 1, 12 },
+                new object[] { "00001050201030000510", "Увеличение остатков", 7100000, 0m, 0m, 0m, 0m, -450m, 0m, false, 1, 12 });
+            var report = new f127_2022();
+            Assert.That(Run(report.LoadData, () => report.t_doh.Rows.Count + report.t_ras.Rows.Count + report.t_ist.Rows.Count, report.FastXml), Is.True);
+            var xml = Report("127");
+            Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
+            Assert.That(Values(xml, "budgetClassificationCode"), Does.Contain("07511301995050000130").And.Contain("07507020120100590611241"));
+            Assert.That(Values(xml, "execTotal"), Does.Contain("450").And.Contain("280"));
+        }
+
+        [Test]
+        public void F130WritesTheBalance()
+        {
+            Dbf(dbf + "templ30.dbf", "bal_name C60, str_num N5, calc_mark L, rasdel N2, chet C10",
+                new object[] { "Основные средства", 10, true, 1, "" },
+                new object[] { "Основные средства (балансовая стоимость)", 11, false, 1, "" },
+                new object[] { "Исключённая строка", 12, false, 1, "**" });
+            Dbf(dbf + "k_130.dbf", "month_n N2, org_id N5, str_num N5, c3 N15.2, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, calc_mark L, chet C10",
+                new object[] { 12, 1, 10, 10m, 20m, 30m, 40m, 50m, 60m, true, "" },
+                new object[] { 12, 1, 11, 1m, 2m, 3m, 4m, 5m, 6m, false, "" });
+            var report = new f130_2022();
+            Assert.That(Run(report.LoadData, () => report.data130.Rows.Count, report.FastXml), Is.True);
+            Assert.That(report.data130.Rows.Count, Is.EqualTo(2));
+            var xml = Report("130");
+            Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
+            Assert.That(Values(xml, "lineCode"), Does.Contain("010").And.Contain("011"));
+        }
+
+        [Test]
+        public void F721WritesTheFinancialResults()
+        {
+            Dbf(dbf + "templ721.dbf", "k_name C60, str_num I, str_kod C3, calc_mark L, str_num1 N5",
+                new object[] { "Доходы", 10, "100", true, 10 },
+                new object[] { "Доходы от оказания услуг", 40, "130", false, 40 });
+            Dbf(dbf + "k_721.dbf", "month_n N2, org_id I, str_num N5, str_num1 N5, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2",
+                new object[] { 12, 2, 10, 10, 900m, 100m, 0m, 1000m },
+                new object[] { 12, 2, 40, 40, 900m, 100m, 0m, 1000m });
+            var report = new f721_2022();
+            Assert.That(Run(report.LoadData, () => report.data721.Rows.Count, report.FastXml), Is.True);
+            var xml = Report("721");
+            // The founder named in membux.dbf (code page 1251) comes before the base's.
+            Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1").And.Contain("Министерство образования"));
+            Assert.That(Values(xml, "total"), Does.Contain("1000"));
+        }
+
+        [Test]
+        public void F730WritesTheBalance()
+        {
+            Dbf(dbf + "templ730.dbf", "bal_name C60, str_kod C3, calc_mark L, str_num N5, rasdel N2, chet C10",
+                new object[] { "Основные средства", "010", true, 100, 1, "" },
+                new object[] { "Основные средства (балансовая стоимость)", "011", false, 110, 1, "" });
+            Dbf(dbf + "k_730.dbf", "month_n N2, org_id N5, str_num N5, str_kod C3, c3 N15.2, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, c9 N15.2, c10 N15.2, calc_mark L",
+                new object[] { 12, 2, 100, "010", 10m, 20m, 30m, 60m, 11m, 21m, 31m, 63m, true },
+                new object[] { 12, 2, 110, "011", 1m, 2m, 3m, 6m, 1m, 2m, 3m, 6m, false });
+            var report = new f730_2022();
+            Assert.That(Run(report.LoadData, () => report.data730.Rows.Count, report.FastXml), Is.True);
+            var xml = Report("730");
+            Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
+            Assert.That(Values(xml, "totalStartYear"), Does.Contain("60"));
+        }
+
+        [Test]
+        public void F737WritesTheFinancialSupportReport()
+        {
+            Dbf(dbf + "templ737.dbf", "k_name C60, str_num N5, str_kod C3, calc_mark L, rasdel I",
+                new object[] { "Доходы", 10, "", true, 1 },
+                new object[] { "Доходы от оказания услуг", 40, "130", false, 1 },
+                new object[] { "Расходы", 200, "", true, 2 });
+            Dbf(dbf + "k_737.dbf", "month_n N2, org_id N5, str_num N5, str_numa C5, str_kod C3, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, c9 N15.2, c10 N15.2",
+                new object[] { 12, 3, 10, "10", "", 800m, 0m, 800m, 0m, 0m, 0m, 800m },
+                new object[] { 12, 3, 40, "40", "130", 800m, 0m, 800m, 0m, 0m, 0m, 800m },
+                new object[] { 12, 3, 200, "200", "", 0m, 0m, 0m, 0m, 0m, 0m, 0m });
+            var report = new f737_2022();
+            Assert.That(Run(report.LoadData, () => report.data.Rows.Count, report.FastXml), Is.True);
+            // A line 200 without figures is left out.
+            Assert.That(report.data.Rows.Count, Is.EqualTo(2));
+            var xml = Report("737");
+            Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
+            Assert.That(Values(xml, "approvedPlanAssignments"), Does.Contain("800"));
         }
     }
 }
