@@ -8,6 +8,7 @@ namespace Parser_new_bus2022
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(annualBalanceFounderDataType_2015_OKVED))]
     public partial class annualBalanceFounderDataType_2014 : annualBalanceGeneralDataType2014
     {
 
@@ -62,52 +63,8 @@ namespace Parser_new_bus2022
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
-    public partial class annualBalanceFounderDataType_2015_OKVED : annualBalanceGeneralDataType2014
+    public partial class annualBalanceFounderDataType_2015_OKVED : annualBalanceFounderDataType_2014
     {
-
-        private System.DateTime confirmDateField;
-
-        private bool confirmDateSpecifiedField;
-
-        private refNsiConsRegSoftType founderAuthorityField;
-
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime confirmDate
-        {
-            get
-            {
-                return this.confirmDateField;
-            }
-            set
-            {
-                this.confirmDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool confirmDateSpecified
-        {
-            get
-            {
-                return this.confirmDateSpecifiedField;
-            }
-            set
-            {
-                this.confirmDateSpecifiedField = value;
-            }
-        }
-
-        public refNsiConsRegSoftType founderAuthority
-        {
-            get
-            {
-                return this.founderAuthorityField;
-            }
-            set
-            {
-                this.founderAuthorityField = value;
-            }
-        }
     }
 
     /// <remarks/>

@@ -5,11 +5,8 @@ using System.Xml;
 using System.Data.SQLite;
 using System.Net.Mail;
 using System.Security.Cryptography.X509Certificates;
-using Excel = Microsoft.Office.Interop.Excel;
-using Ionic.Zip;
 using System.Security.Authentication;
 using ClosedXML.Excel;
-using Parser_new_bus2023.Properties;
 using System.IO.Compression;
 
 namespace Parser_new_bus2023

@@ -77,6 +77,9 @@ namespace Parser_new.Tests
 
         public const string Inn = "7701234567";
 
+        // An institution whose register entry has no section and no OKTMO.
+        public const string SecondInn = "7707654321";
+
         // A fresh institution base holding the register file's one institution.
         public static void Register()
         {
@@ -104,6 +107,14 @@ namespace Parser_new.Tests
         <t:okato><t:code>45286590000</t:code></t:okato>
       </t:additional>
       <t:other><t:founder><t:fullName>Департамент образования</t:fullName></t:founder></t:other>
+    </position>
+    <position>
+      <t:regNum>03731000002</t:regNum>
+      <t:main>
+        <t:fullName>МБОУ Школа № 2</t:fullName>
+        <t:inn>" + SecondInn + @"</t:inn>
+        <t:grbs><t:regNum>03730000009</t:regNum><t:fullName>Департамент образования</t:fullName></t:grbs>
+      </t:main>
     </position>
   </body>
 </nsiOgs>
