@@ -8,10 +8,10 @@ using System.Data.OleDb;
 
 namespace Parser_new_2020
 {
-    class f121_2020_1
+    class f121
     {
         public DataTable data121 = new DataTable();
-        public f121_2020_1()
+        public f121()
         {
 
         }

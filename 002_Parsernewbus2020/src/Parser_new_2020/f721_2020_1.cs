@@ -1,6 +1,5 @@
 using Parser_new_bus2020;
 using Parser_new_inst;
-using Parser_new_nsi;
 using Parser_new_org;
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ using System.Xml.Serialization;
 
 namespace Parser_new_2020
 {
-    class f721_2020_1
+    class f721
     {
         public DataTable data721 = new DataTable();
         /// <summary>

@@ -4,9 +4,9 @@ using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Parser_new_2020.Parser_new_bus2020;
-using Parser_new_2020.Parser_new_org;
-using Parser_new_2020.Parser_new_inst;
+using Parser_new_bus2020;
+using Parser_new_org;
+using Parser_new_inst;
 using Parser_new;
 namespace Parser_new_2020
 {

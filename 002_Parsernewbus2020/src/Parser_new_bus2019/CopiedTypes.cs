@@ -1358,4 +1358,336 @@ namespace Parser_new_bus2019
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://bus.gov.ru/external/1", IsNullable = false)]
+    public partial class annualBalanceF0503737_2015 : packetType
+    {
+
+        private annualBalanceF0503737_2015Body bodyField;
+
+        public annualBalanceF0503737_2015Body body
+        {
+            get
+            {
+                return this.bodyField;
+            }
+            set
+            {
+                this.bodyField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    public partial class annualBalanceF0503737_2015Body
+    {
+
+        private annualBalanceF0503737Type_2015 positionField;
+
+        public annualBalanceF0503737Type_2015 position
+        {
+            get
+            {
+                return this.positionField;
+            }
+            set
+            {
+                this.positionField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public partial class annualBalanceF0503737Type_2015 : institutionPositionType {
+        
+        private string formationPeriodField;
+        
+        private annualBalanceFounderFinSupportDataType_2015 generalDataField;
+        
+        private documentType[] documentField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string formationPeriod {
+            get {
+                return this.formationPeriodField;
+            }
+            set {
+                this.formationPeriodField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public annualBalanceFounderFinSupportDataType_2015 generalData {
+            get {
+                return this.generalDataField;
+            }
+            set {
+                this.generalDataField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("document")]
+        public documentType[] document {
+            get {
+                return this.documentField;
+            }
+            set {
+                this.documentField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    public partial class annualBalanceFounderFinSupportDataType_2015 : annualBalanceGeneralDataTypeCommon2014
+    {
+
+        private System.DateTime confirmDateField;
+
+        private bool confirmDateSpecifiedField;
+
+        private refNsiConsRegSoftType founderAuthorityField;
+
+        private string founderAuthorityOkpoField;
+
+        private annualBalanceFounderFinSupportDataType_2015FinancialSupportData[] financialSupportDataField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime confirmDate
+        {
+            get
+            {
+                return this.confirmDateField;
+            }
+            set
+            {
+                this.confirmDateField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool confirmDateSpecified
+        {
+            get
+            {
+                return this.confirmDateSpecifiedField;
+            }
+            set
+            {
+                this.confirmDateSpecifiedField = value;
+            }
+        }
+
+        public refNsiConsRegSoftType founderAuthority
+        {
+            get
+            {
+                return this.founderAuthorityField;
+            }
+            set
+            {
+                this.founderAuthorityField = value;
+            }
+        }
+
+        public string founderAuthorityOkpo
+        {
+            get
+            {
+                return this.founderAuthorityOkpoField;
+            }
+            set
+            {
+                this.founderAuthorityOkpoField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("financialSupportData")]
+        public annualBalanceFounderFinSupportDataType_2015FinancialSupportData[] financialSupportData
+        {
+            get
+            {
+                return this.financialSupportDataField;
+            }
+            set
+            {
+                this.financialSupportDataField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
+    public class annualBalanceFounderFinSupportDataType_2015FinancialSupportData
+    {
+
+        private string typeFinancialSupportField;
+
+        private reportItemF0503737TopLevelType[] fundingSourcesField;
+
+        private reportItemF0503737TopLevelType[] incomeField;
+
+        private reportItemF0503737TopLevelType[] expenseField;
+
+        private reportItemF0503737TopLevelReturnExpenseType_2015[] returnExpenseField;
+
+        private reportItemF0503737TopLevelReturnExpenseType_2015[] returnExpenseByHandField;
+
+        private reportItemF0503737BaseType[] returnSourcesOfFinancingDeficitItemsByHandField;
+
+        private reportItemF0503737BaseType[] returnCostItemsByHandField;
+
+        private reportItemF0503737BaseType[] incomeItemsByHandField;
+
+        /// <remarks/>
+        public string typeFinancialSupport
+        {
+            get
+            {
+                return this.typeFinancialSupportField;
+            }
+            set
+            {
+                this.typeFinancialSupportField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737TopLevelType[] fundingSources
+        {
+            get
+            {
+                return this.fundingSourcesField;
+            }
+            set
+            {
+                this.fundingSourcesField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737TopLevelType[] income
+        {
+            get
+            {
+                return this.incomeField;
+            }
+            set
+            {
+                this.incomeField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737TopLevelType[] expense
+        {
+            get
+            {
+                return this.expenseField;
+            }
+            set
+            {
+                this.expenseField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737TopLevelReturnExpenseType_2015[] returnExpense
+        {
+            get
+            {
+                return this.returnExpenseField;
+            }
+            set
+            {
+                this.returnExpenseField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737TopLevelReturnExpenseType_2015[] returnExpenseByHand
+        {
+            get
+            {
+                return this.returnExpenseByHandField;
+            }
+            set
+            {
+                this.returnExpenseByHandField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737BaseType[] returnSourcesOfFinancingDeficitItemsByHand
+        {
+            get
+            {
+                return this.returnSourcesOfFinancingDeficitItemsByHandField;
+            }
+            set
+            {
+                this.returnSourcesOfFinancingDeficitItemsByHandField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737BaseType[] returnCostItemsByHand
+        {
+            get
+            {
+                return this.returnCostItemsByHandField;
+            }
+            set
+            {
+                this.returnCostItemsByHandField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
+        public reportItemF0503737BaseType[] IncomeItemsByHand
+        {
+            get
+            {
+                return this.incomeItemsByHandField;
+            }
+            set
+            {
+                this.incomeItemsByHandField = value;
+            }
+        }
+    }
 }

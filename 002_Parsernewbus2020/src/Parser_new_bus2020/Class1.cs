@@ -8,9 +8,7 @@ using System.Net.Mail;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Excel = Microsoft.Office.Interop.Excel;
 using ClosedXML.Excel;
-using Ionic.Zip;
 
 namespace Parser_new_bus2020
 {

@@ -335,5 +335,98 @@ namespace Parser_new.Tests
             Assert.That(Run(f127.LoadData, () => f127.t_doh.Rows.Count, f127.FastXml), Is.True);
             Assert.That(f127.t_doh.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDecimal(r["plan"])), Is.All.EqualTo(0m));
         }
+
+        // Runs one report class of Program.cs's year blocks and checks the file it wrote.
+        void Check(string file, string year, string element, string value)
+        {
+            string path = Path.Combine(output, file);
+            Assert.That(File.Exists(path), Is.True, file);
+            var xml = XDocument.Load(path);
+            Assert.That(Values(xml, "formationPeriod"), Is.EqualTo(new[] { year }), file);
+            Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"), file);
+            Assert.That(Values(xml, element), Does.Contain(value), file);
+        }
+
+        [Test]
+        public void YearsBefore2021RunTheirReports()
+        {
+            Tables121();
+            Tables127();
+            Tables130();
+            Tables721();
+            Tables730();
+            Tables737();
+            args[7] = "2020";
+            var f121_2020 = new f121_2020();
+            Assert.That(Run(f121_2020.LoadData, () => f121_2020.data121.Rows.Count, f121_2020.FastXml), Is.True);
+            var f127 = new f127();
+            Assert.That(Run(f127.LoadData, () => f127.t_doh.Rows.Count, f127.FastXml), Is.True);
+            var f130_2020 = new f130_2020();
+            Assert.That(Run(f130_2020.LoadData, () => f130_2020.data130.Rows.Count, f130_2020.FastXml), Is.True);
+            var f721_2020 = new f721_2020();
+            Assert.That(Run(f721_2020.LoadData, () => f721_2020.data721.Rows.Count, f721_2020.FastXml), Is.True);
+            var f730_2020 = new f730_2020();
+            Assert.That(Run(f730_2020.LoadData, () => f730_2020.data730.Rows.Count, f730_2020.FastXml), Is.True);
+            var f737_2020 = new f737_2020();
+            Assert.That(Run(f737_2020.LoadData, () => f737_2020.data.Rows.Count, f737_2020.FastXml), Is.True);
+            Check("annualBalanceF0503121_№.xml", "2020", "total", "75");
+            Check("annualBalanceF0503127_№.xml", "2020", "execTotal", "450");
+            Check("annualBalanceF0503130_№.xml", "2020", "lineCode", "011");
+            Check("annualBalanceF0503721_№.xml", "2020", "total", "1000");
+            Check("annualBalanceF0503730_№.xml", "2020", "totalStartYear", "60");
+            Check("annualBalanceF0503737_№.xml", "2020", "approvedPlanAssignments", "800");
+
+            foreach (string file in Directory.GetFiles(output))
+                File.Delete(file);
+            args[7] = "2018";
+            var f121 = new f121();
+            Assert.That(Run(f121.LoadData, () => f121.data121.Rows.Count, f121.FastXml), Is.True);
+            f127 = new f127();
+            Assert.That(Run(f127.LoadData, () => f127.t_doh.Rows.Count, f127.FastXml), Is.True);
+            var f130 = new f130();
+            Assert.That(Run(f130.LoadData, () => f130.data130.Rows.Count, f130.FastXml), Is.True);
+            var f721 = new f721();
+            Assert.That(Run(f721.LoadData, () => f721.data721.Rows.Count, f721.FastXml), Is.True);
+            var f730 = new f730();
+            Assert.That(Run(f730.LoadData, () => f730.data730.Rows.Count, f730.FastXml), Is.True);
+            var f737 = new f737();
+            Assert.That(Run(f737.LoadData, () => f737.data.Rows.Count, f737.FastXml), Is.True);
+            Check("annualBalanceF0503121_№.xml", "2018", "total", "75");
+            Check("annualBalanceF0503127_№.xml", "2018", "execTotal", "450");
+            Check("annualBalanceF0503130_№.xml", "2018", "lineCode", "011");
+            Check("annualBalanceF0503721_№.xml", "2018", "total", "1000");
+            Check("annualBalanceF0503730_№.xml", "2018", "totalStartYear", "60");
+            Check("annualBalanceF0503737(1)_№.xml", "2018", "approvedPlanAssignments", "800");
+        }
+
+        [Test]
+        public void RulesOfTheEarlierReports()
+        {
+            // The older f121 matches figures to the template on str_num, f121_2020 on str_num1.
+            Dbf(dbf + "templ21.dbf", "k_name C60, str_num I, str_kod C3, calc_mark L, str_num1 N5",
+                new object[] { "Доходы", 10, "100", true, 11 });
+            Dbf(dbf + "k_121.dbf", "month_n N2, org_id N5, str_num N5, str_num1 N5, c4 N15.2, c5 N15.2, c6 N15.2",
+                new object[] { 12, 1, 10, 12, 5m, 6m, 7m });
+            args[7] = "2018";
+            var older = new f121();
+            Assert.That(Run(older.LoadData, () => older.data121.Rows.Count, older.FastXml), Is.True);
+            Assert.That(older.data121.Rows[0]["c6"], Is.EqualTo(7m));
+            var f121_2020 = new f121_2020();
+            Assert.That(Run(f121_2020.LoadData, () => f121_2020.data121.Rows.Count, f121_2020.FastXml), Is.True);
+            Assert.That(f121_2020.data121.Rows[0]["c6"], Is.EqualTo(0m));
+
+            // Without reference figures for the month, 0503730 takes its reference lines from the
+            // template, with zeros.
+            Tables730();
+            Dbf(dbf + "temps730.dbf", "bal_name C60, str_num N5, calc_mark L, chet C10, kr_name C20, kr1_name C20",
+                new object[] { "Имущество, полученное в пользование", 10, true, "01", "", "" });
+            Dbf(dbf + "g_730.dbf", "month_n N2, org_id N5, str_num N5, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, c9 N15.2, c10 N15.2, c11 N15.2",
+                new object[] { 6, 2, 10, 1m, 2m, 3m, 4m, 5m, 6m, 7m, 8m });
+            var f730 = new f730_2020();
+            Assert.That(Run(f730.LoadData, () => f730.data730.Rows.Count, f730.FastXml), Is.True);
+            Assert.That(f730.spr730.Rows.Count, Is.EqualTo(1));
+            Assert.That(f730.spr730.Rows[0]["calc_mark"], Is.EqualTo(false));
+            Assert.That(Values(Report("730"), "name"), Does.Contain("Имущество, полученное в пользование"));
+        }
     }
 }
