@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Data;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
 using System.Windows.Forms;
 
@@ -263,14 +262,14 @@ namespace Parser_new
                                 {
                                     case "Int32":
                                         // Integer columns are forced to text and centred.
-                                        worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).DataType = XLCellValues.Text;
+                                        worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).DataType = XLDataType.Text;
                                         worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).Style.Alignment.Horizontal = XLAlignmentHorizontalValues.Center;
                                         worksheet.Column(address.ColumnNumber + i).Width = 10;
                                         break;
 
                                     case "Double":
                                         worksheet.Column(address.ColumnNumber + i).Width = 15;
-                                        worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).DataType = XLCellValues.Number;
+                                        worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).DataType = XLDataType.Number;
                                         worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).Style.NumberFormat.Format = "#,##0.00";
                                         worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).Style.Alignment.Horizontal = XLAlignmentHorizontalValues.Right;
 
@@ -285,7 +284,7 @@ namespace Parser_new
                                         else
                                             worksheet.Column(address.ColumnNumber + i).Width = 10;
 
-                                        worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).DataType = XLCellValues.Text;
+                                        worksheet.Range(address.RowNumber - 1, address.ColumnNumber + i, address.RowNumber - 1 + data.Rows.Count, address.ColumnNumber + i).DataType = XLDataType.Text;
                                         break;
 
 
