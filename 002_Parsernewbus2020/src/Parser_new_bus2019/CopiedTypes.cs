@@ -1690,4 +1690,550 @@ namespace Parser_new_bus2019
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public partial class budgetaryCircumstancesType : institutionPositionType {
+        
+        private string financialYearField;
+        
+        private System.DateTime confirmDateField;
+        
+        private bool confirmDateFieldSpecified;
+        
+        private string sectionField;
+        
+        private budgetaryCircumstancesTypeBudgetaryCircumstance[] budgetaryCircumstanceField;
+        
+        private documentType[] documentField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string financialYear {
+            get {
+                return this.financialYearField;
+            }
+            set {
+                this.financialYearField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime confirmDate {
+            get {
+                return this.confirmDateField;
+            }
+            set {
+                this.confirmDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool confirmDateSpecified {
+            get {
+                return this.confirmDateFieldSpecified;
+            }
+            set {
+                this.confirmDateFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string section {
+            get {
+                return this.sectionField;
+            }
+            set {
+                this.sectionField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("budgetaryCircumstance")]
+        public budgetaryCircumstancesTypeBudgetaryCircumstance[] budgetaryCircumstance {
+            get {
+                return this.budgetaryCircumstanceField;
+            }
+            set {
+                this.budgetaryCircumstanceField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("document")]
+        public documentType[] document {
+            get {
+                return this.documentField;
+            }
+            set {
+                this.documentField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public partial class budgetaryCircumstancesTypeBudgetaryCircumstance {
+        
+        private refNsiKbkBudgetType kbkBudgetField;
+        
+        private decimal circumstanceField;
+        
+        /// <remarks/>
+        public refNsiKbkBudgetType kbkBudget {
+            get {
+                return this.kbkBudgetField;
+            }
+            set {
+                this.kbkBudgetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal circumstance {
+            get {
+                return this.circumstanceField;
+            }
+            set {
+                this.circumstanceField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class refNsiKbkBudgetType
+    {        
+        private string codeField;
+        private string nameField;
+        private refNsiBudgetStrongType budgetField;
+        
+        /// <remarks/>
+        public string code
+        {
+            get
+            {
+                return this.codeField;
+            }
+            set
+            {
+                this.codeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public refNsiBudgetStrongType budget
+        {
+            get
+            {
+                return this.budgetField;
+            }
+            set
+            {
+                this.budgetField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlan2017Type : institutionPositionType {
+        
+        private string financialYearField;
+        
+        private string planFirstYearField;
+        
+        private string planLastYearField;
+        
+        private financialActivityPlan2017TypeFinancialIndex financialIndexField;
+        
+        private planPaymentIndexItem[] planPaymentIndexField;
+        
+        private expensePaymentIndexItem[] expensePaymentIndexField;
+        
+        private indexSum[] temporaryResourcesField;
+        
+        private indexSum[] referenceField;
+        
+        private documentType[] documentField;
+        
+        [XmlElementAttribute(DataType="integer")]
+        public string financialYear {
+            get {
+                return this.financialYearField;
+            }
+            set {
+                this.financialYearField = value;
+            }
+        }
+        
+        [XmlElementAttribute(DataType="integer")]
+        public string planFirstYear {
+            get {
+                return this.planFirstYearField;
+            }
+            set {
+                this.planFirstYearField = value;
+            }
+        }
+        
+        [XmlElementAttribute(DataType="integer")]
+        public string planLastYear {
+            get {
+                return this.planLastYearField;
+            }
+            set {
+                this.planLastYearField = value;
+            }
+        }
+        
+        public financialActivityPlan2017TypeFinancialIndex financialIndex {
+            get {
+                return this.financialIndexField;
+            }
+            set {
+                this.financialIndexField = value;
+            }
+        }
+        
+        [XmlElementAttribute("planPaymentIndex")]
+        public planPaymentIndexItem[] planPaymentIndex {
+            get {
+                return this.planPaymentIndexField;
+            }
+            set {
+                this.planPaymentIndexField = value;
+            }
+        }
+        
+        [XmlElementAttribute("expensePaymentIndex")]
+        public expensePaymentIndexItem[] expensePaymentIndex {
+            get {
+                return this.expensePaymentIndexField;
+            }
+            set {
+                this.expensePaymentIndexField = value;
+            }
+        }
+        
+        [XmlElementAttribute("temporaryResources")]
+        public indexSum[] temporaryResources {
+            get {
+                return this.temporaryResourcesField;
+            }
+            set {
+                this.temporaryResourcesField = value;
+            }
+        }
+        
+        [XmlElementAttribute("reference")]
+        public indexSum[] reference {
+            get {
+                return this.referenceField;
+            }
+            set {
+                this.referenceField = value;
+            }
+        }
+        
+        [XmlElementAttribute("document")]
+        public documentType[] document {
+            get {
+                return this.documentField;
+            }
+            set {
+                this.documentField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlan2017TypeFinancialIndex {
+        
+        private financialActivityPlan2017TypeFinancialIndexNonfinancialAssets nonfinancialAssetsField;
+        
+        private financialActivityPlan2017TypeFinancialIndexFinancialAssets financialAssetsField;
+        
+        private financialActivityPlan2017TypeFinancialIndexFinancialCircumstances financialCircumstancesField;
+        
+        public financialActivityPlan2017TypeFinancialIndexNonfinancialAssets nonfinancialAssets {
+            get {
+                return this.nonfinancialAssetsField;
+            }
+            set {
+                this.nonfinancialAssetsField = value;
+            }
+        }
+        
+        public financialActivityPlan2017TypeFinancialIndexFinancialAssets financialAssets {
+            get {
+                return this.financialAssetsField;
+            }
+            set {
+                this.financialAssetsField = value;
+            }
+        }
+        
+        public financialActivityPlan2017TypeFinancialIndexFinancialCircumstances financialCircumstances {
+            get {
+                return this.financialCircumstancesField;
+            }
+            set {
+                this.financialCircumstancesField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlan2017TypeFinancialIndexNonfinancialAssets {
+        
+        private decimal realAssetsField;
+        
+        private decimal realAssetsResidualField;
+        
+        private decimal highValuePersonalAssetsField;
+        
+        private decimal highValuePersonalAssetsResidualField;
+        
+        private decimal totalField;
+        
+        public decimal realAssets {
+            get {
+                return this.realAssetsField;
+            }
+            set {
+                this.realAssetsField = value;
+            }
+        }
+        
+        public decimal realAssetsResidual {
+            get {
+                return this.realAssetsResidualField;
+            }
+            set {
+                this.realAssetsResidualField = value;
+            }
+        }
+        
+        public decimal highValuePersonalAssets {
+            get {
+                return this.highValuePersonalAssetsField;
+            }
+            set {
+                this.highValuePersonalAssetsField = value;
+            }
+        }
+        
+        public decimal highValuePersonalAssetsResidual {
+            get {
+                return this.highValuePersonalAssetsResidualField;
+            }
+            set {
+                this.highValuePersonalAssetsResidualField = value;
+            }
+        }
+        
+        public decimal total {
+            get {
+                return this.totalField;
+            }
+            set {
+                this.totalField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlan2017TypeFinancialIndexFinancialAssets {
+        
+        private decimal cashField;
+        
+        private decimal accountsCashField;
+        
+        private decimal depositCashField;
+        
+        private decimal othersField;
+        
+        private financialActivityPlan2017TypeFinancialIndexFinancialAssetsDebit debitField;
+        
+        private decimal totalField;
+        
+        public decimal cash {
+            get {
+                return this.cashField;
+            }
+            set {
+                this.cashField = value;
+            }
+        }
+        
+        public decimal accountsCash {
+            get {
+                return this.accountsCashField;
+            }
+            set {
+                this.accountsCashField = value;
+            }
+        }
+        
+        public decimal depositCash {
+            get {
+                return this.depositCashField;
+            }
+            set {
+                this.depositCashField = value;
+            }
+        }
+        
+        public decimal others {
+            get {
+                return this.othersField;
+            }
+            set {
+                this.othersField = value;
+            }
+        }
+        
+        public financialActivityPlan2017TypeFinancialIndexFinancialAssetsDebit debit {
+            get {
+                return this.debitField;
+            }
+            set {
+                this.debitField = value;
+            }
+        }
+        
+        public decimal total {
+            get {
+                return this.totalField;
+            }
+            set {
+                this.totalField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlan2017TypeFinancialIndexFinancialCircumstances {
+        
+        private decimal debenturesField;
+        
+        private decimal kreditField;
+        
+        private decimal kreditExpiredField;
+        
+        private decimal totalField;
+        
+        public decimal debentures {
+            get {
+                return this.debenturesField;
+            }
+            set {
+                this.debenturesField = value;
+            }
+        }
+        
+        public decimal kredit {
+            get {
+                return this.kreditField;
+            }
+            set {
+                this.kreditField = value;
+            }
+        }
+        
+        public decimal kreditExpired {
+            get {
+                return this.kreditExpiredField;
+            }
+            set {
+                this.kreditExpiredField = value;
+            }
+        }
+        
+        public decimal total {
+            get {
+                return this.totalField;
+            }
+            set {
+                this.totalField = value;
+            }
+        }
+    }
+
+    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
+    public class financialActivityPlan2017TypeFinancialIndexFinancialAssetsDebit {
+        
+        private decimal incomeField;
+        
+        private decimal expenseField;
+        
+        public decimal income {
+            get {
+                return this.incomeField;
+            }
+            set {
+                this.incomeField = value;
+            }
+        }
+        
+        public decimal expense {
+            get {
+                return this.expenseField;
+            }
+            set {
+                this.expenseField = value;
+            }
+        }
+    }
 }

@@ -725,4 +725,464 @@ namespace Parser_new_bus2019
     public partial class stateTask640rTypeServiceVolumeIndexDistribution
     {
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://bus.gov.ru/external/1", IsNullable = false)]
+    public partial class budgetaryCircumstances : packetType
+    {
+
+        private budgetaryCircumstancesBody bodyField;
+
+        public budgetaryCircumstancesBody body
+        {
+            get
+            {
+                return this.bodyField;
+            }
+            set
+            {
+                this.bodyField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    public partial class budgetaryCircumstancesBody
+    {
+
+        private budgetaryCircumstancesType positionField;
+
+        public budgetaryCircumstancesType position
+        {
+            get
+            {
+                return this.positionField;
+            }
+            set
+            {
+                this.positionField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://bus.gov.ru/external/1", IsNullable = false)]
+    public partial class financialActivityPlan2017 : packetType
+    {
+
+        private financialActivityPlan2017Body bodyField;
+
+        public financialActivityPlan2017Body body
+        {
+            get
+            {
+                return this.bodyField;
+            }
+            set
+            {
+                this.bodyField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    public partial class financialActivityPlan2017Body
+    {
+
+        private financialActivityPlan2017Type positionField;
+
+        public financialActivityPlan2017Type position
+        {
+            get
+            {
+                return this.positionField;
+            }
+            set
+            {
+                this.positionField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    public partial class planPaymentIndexItem
+    {
+
+        private string nameField;
+
+        private string lineCodeField;
+
+        private string kbkField;
+
+        private decimal totalField;
+
+        private decimal financialProvisionField;
+
+        private decimal financialInsuranceField;
+
+        private decimal item781Field;
+
+        private decimal capitalInvestmentField;
+
+        private decimal healthInsuranceField;
+
+        private decimal serviceTotalField;
+
+        private decimal serviceGrantField;
+
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public string lineCode
+        {
+            get
+            {
+                return this.lineCodeField;
+            }
+            set
+            {
+                this.lineCodeField = value;
+            }
+        }
+
+        public string kbk
+        {
+            get
+            {
+                return this.kbkField;
+            }
+            set
+            {
+                this.kbkField = value;
+            }
+        }
+
+        public decimal total
+        {
+            get
+            {
+                return this.totalField;
+            }
+            set
+            {
+                this.totalField = value;
+            }
+        }
+
+        public decimal financialProvision
+        {
+            get
+            {
+                return this.financialProvisionField;
+            }
+            set
+            {
+                this.financialProvisionField = value;
+            }
+        }
+
+        public decimal financialInsurance
+        {
+            get
+            {
+                return this.financialInsuranceField;
+            }
+            set
+            {
+                this.financialInsuranceField = value;
+            }
+        }
+
+        public decimal item781
+        {
+            get
+            {
+                return this.item781Field;
+            }
+            set
+            {
+                this.item781Field = value;
+            }
+        }
+
+        public decimal capitalInvestment
+        {
+            get
+            {
+                return this.capitalInvestmentField;
+            }
+            set
+            {
+                this.capitalInvestmentField = value;
+            }
+        }
+
+        public decimal healthInsurance
+        {
+            get
+            {
+                return this.healthInsuranceField;
+            }
+            set
+            {
+                this.healthInsuranceField = value;
+            }
+        }
+
+        public decimal serviceTotal
+        {
+            get
+            {
+                return this.serviceTotalField;
+            }
+            set
+            {
+                this.serviceTotalField = value;
+            }
+        }
+
+        public decimal serviceGrant
+        {
+            get
+            {
+                return this.serviceGrantField;
+            }
+            set
+            {
+                this.serviceGrantField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    public partial class expensePaymentIndexItem
+    {
+
+        private string nameField;
+
+        private string lineCodeField;
+
+        private string yearField;
+
+        private expenseSum totalSumField;
+
+        private expenseSum fz44SumField;
+
+        private expenseSum fz223SumField;
+
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public string lineCode
+        {
+            get
+            {
+                return this.lineCodeField;
+            }
+            set
+            {
+                this.lineCodeField = value;
+            }
+        }
+
+        public string year
+        {
+            get
+            {
+                return this.yearField;
+            }
+            set
+            {
+                this.yearField = value;
+            }
+        }
+
+        public expenseSum totalSum
+        {
+            get
+            {
+                return this.totalSumField;
+            }
+            set
+            {
+                this.totalSumField = value;
+            }
+        }
+
+        public expenseSum fz44Sum
+        {
+            get
+            {
+                return this.fz44SumField;
+            }
+            set
+            {
+                this.fz44SumField = value;
+            }
+        }
+
+        public expenseSum fz223Sum
+        {
+            get
+            {
+                return this.fz223SumField;
+            }
+            set
+            {
+                this.fz223SumField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    public partial class expenseSum
+    {
+
+        private decimal nextYearField;
+
+        private decimal firstPlanYearField;
+
+        private decimal secondPlanYearField;
+
+        public decimal nextYear
+        {
+            get
+            {
+                return this.nextYearField;
+            }
+            set
+            {
+                this.nextYearField = value;
+            }
+        }
+
+        public decimal firstPlanYear
+        {
+            get
+            {
+                return this.firstPlanYearField;
+            }
+            set
+            {
+                this.firstPlanYearField = value;
+            }
+        }
+
+        public decimal secondPlanYear
+        {
+            get
+            {
+                return this.secondPlanYearField;
+            }
+            set
+            {
+                this.secondPlanYearField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://bus.gov.ru/types/1")]
+    public partial class indexSum
+    {
+
+        private string nameField;
+
+        private string lineCodeField;
+
+        private decimal totalField;
+
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+            }
+        }
+
+        public string lineCode
+        {
+            get
+            {
+                return this.lineCodeField;
+            }
+            set
+            {
+                this.lineCodeField = value;
+            }
+        }
+
+        public decimal total
+        {
+            get
+            {
+                return this.totalField;
+            }
+            set
+            {
+                this.totalField = value;
+            }
+        }
+    }
 }
