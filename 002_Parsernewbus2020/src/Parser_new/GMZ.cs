@@ -150,11 +150,11 @@ namespace Parser_new
             if (LoadData())
             {
                 FastXML();
-                string path = pathFor.Replace(".xls", ".xml");
+                string path = pathFor.Replace(".xls", "") + ".xml";
 
-                // The path is derived exactly as FastXML derives it, so this opens the XML file
-                // just serialized; if serialization failed and no file exists, FileMode.Open
-                // throws here.
+                // The path is derived exactly as FastXML derives it (an ".xlsx" workbook gives
+                // "...x.xml"), so this opens the XML file just serialized; if serialization
+                // failed and no file exists, FileMode.Open throws here.
                 System.IO.FileStream f = new System.IO.FileStream(path, FileMode.Open);
                 string[] Text;
                 int lngth = 0;

@@ -536,15 +536,6 @@ namespace Parser_new_bus2019
     {
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
-    public partial class stateTask640rTypeServiceIndexes
-    {
-    }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -706,15 +697,6 @@ namespace Parser_new_bus2019
         }
     }
 
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
-    public partial class stateTask640rTypeServiceVolumeIndexAveragePrice
-    {
-    }
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -1182,6 +1164,206 @@ namespace Parser_new_bus2019
             set
             {
                 this.totalField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://bus.gov.ru/external/1", IsNullable = false)]
+    public partial class stateTask640r : packetType
+    {
+
+        private stateTask640rBody bodyField;
+
+        public stateTask640rBody body
+        {
+            get
+            {
+                return this.bodyField;
+            }
+            set
+            {
+                this.bodyField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/external/1")]
+    public partial class stateTask640rBody
+    {
+
+        private stateTask640rType positionField;
+
+        public stateTask640rType position
+        {
+            get
+            {
+                return this.positionField;
+            }
+            set
+            {
+                this.positionField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeServiceIndexes
+    {
+
+        private string regNumField;
+
+        private string[] contentIndexField;
+
+        private string[] conditionIndexField;
+
+        public string regNum
+        {
+            get
+            {
+                return this.regNumField;
+            }
+            set
+            {
+                this.regNumField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("contentIndex")]
+        public string[] contentIndex
+        {
+            get
+            {
+                return this.contentIndexField;
+            }
+            set
+            {
+                this.contentIndexField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("conditionIndex")]
+        public string[] conditionIndex
+        {
+            get
+            {
+                return this.conditionIndexField;
+            }
+            set
+            {
+                this.conditionIndexField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://bus.gov.ru/types/1")]
+    public partial class stateTask640rTypeServiceVolumeIndexAveragePrice
+    {
+
+        private decimal nextYearField;
+
+        private bool nextYearSpecifiedField;
+
+        private decimal planFirstYearField;
+
+        private bool planFirstYearSpecifiedField;
+
+        private decimal planLastYearField;
+
+        private bool planLastYearSpecifiedField;
+
+        public decimal nextYear
+        {
+            get
+            {
+                return this.nextYearField;
+            }
+            set
+            {
+                this.nextYearField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nextYearSpecified
+        {
+            get
+            {
+                return this.nextYearSpecifiedField;
+            }
+            set
+            {
+                this.nextYearSpecifiedField = value;
+            }
+        }
+
+        public decimal planFirstYear
+        {
+            get
+            {
+                return this.planFirstYearField;
+            }
+            set
+            {
+                this.planFirstYearField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool planFirstYearSpecified
+        {
+            get
+            {
+                return this.planFirstYearSpecifiedField;
+            }
+            set
+            {
+                this.planFirstYearSpecifiedField = value;
+            }
+        }
+
+        public decimal planLastYear
+        {
+            get
+            {
+                return this.planLastYearField;
+            }
+            set
+            {
+                this.planLastYearField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool planLastYearSpecified
+        {
+            get
+            {
+                return this.planLastYearSpecifiedField;
+            }
+            set
+            {
+                this.planLastYearSpecifiedField = value;
             }
         }
     }
