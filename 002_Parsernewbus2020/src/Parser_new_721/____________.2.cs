@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-namespace Parser_new_721
+namespace Parser_new_721_2018
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]

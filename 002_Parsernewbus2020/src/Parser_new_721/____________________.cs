@@ -1,6 +1,6 @@
 using System;
 
-namespace Parser_new_721
+namespace Parser_new_721_2018
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]

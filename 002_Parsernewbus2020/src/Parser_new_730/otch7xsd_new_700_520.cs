@@ -1,4 +1,4 @@
-namespace Parser_new_730
+namespace Parser_new_730_2018
 {
     using System.Xml.Serialization;
 

@@ -1,4 +1,4 @@
-namespace Parser_new_830 {
+namespace Parser_new_830_2018 {
     using System.Xml.Serialization;
 
     
