@@ -1,4 +1,4 @@
-namespace Parser_new_769
+namespace Parser_new_769_2018
 {
     using System.Xml.Serialization;
 
