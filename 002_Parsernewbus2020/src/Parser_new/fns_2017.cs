@@ -9,4 +9,6 @@ namespace Parser_new
     class fns_730 : fns_730_2018 { }
 
     class fns_830 : fns_830_2018 { }
+
+    class fns_769 : fns_769_2018 { }
 }
