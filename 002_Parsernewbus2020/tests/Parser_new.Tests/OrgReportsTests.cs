@@ -67,5 +67,50 @@ namespace Parser_new.Tests
             var none = new Parser_new.fns_769_2018 { _id = 3, plat = "ПДД", dk = 2 };
             Assert.That(Messages(() => Assert.That(none.LoadData(args), Is.False)), Is.Empty);
         }
+
+        [Test]
+        public void F737And779WriteAFilePerOrganisation()
+        {
+            Dbf(dbf + "templ737.dbf", "k_name C60, str_num N5, str_kod C3, calc_mark L, rasdel I",
+                new object[] { "Доходы от оказания услуг", 40, "130", false, 1 },
+                new object[] { "Оплата труда", 210, "211", false, 2 });
+            Dbf(dbf + "k_737.dbf", "month_n N2, org_id N5, str_num N5, str_numa C5, str_kod C3, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, c9 N15.2, c10 N15.2",
+                new object[] { 12, 2, 40, "40", "130", 800m, 700m, 0m, 0m, 0m, 700m, 100m },
+                new object[] { 12, 2, 210, "210", "211", 500m, 450m, 0m, 0m, 0m, 450m, 50m },
+                new object[] { 12, 3, 40, "40", "130", 90m, 90m, 0m, 0m, 0m, 90m, 0m });
+            Dbf(dbf + "k_779.dbf", "month_n N2, org_id N5, kod_schet C5, nom_schet C20, c3 N15.2, c4 N15.2, c5 N15.2, c6 N15.2",
+                new object[] { 12, 2, "20111", "20736Ш12340", 10m, 0m, 25m, 1m },
+                new object[] { 12, 2, "20134", "Касса", 2m, 0m, 3m, 0m },
+                new object[] { 12, 3, "20111", "21736Ш56780", 5m, 0m, 6m, 0m });
+            foreach (var (org, plat, income) in new[] { (2, "ГМЗ", "700"), (3, "ПДД", "90") })
+            {
+                var f737 = new Parser_new.fns_737 { _id = org, plat = plat };
+                var f779 = new Parser_new.fns_779 { _id = org, plat = plat };
+                Assert.That(Messages(() =>
+                {
+                    Assert.That(f737.LoadData(args) && f737.data.Rows.Count != 0, Is.True);
+                    f737.FastXml(args);
+                    Assert.That(f779.LoadData(args) && f779.data.Rows.Count != 0, Is.True);
+                    f779.FastXml(args);
+                }), Is.Empty);
+                string code = Parser_new.fns_737.PlatId(plat);
+                Assert.That(f737.name_file, Does.StartWith("NO_BOUCHR2." + code + "_7701_7701_7701234567770101001_"));
+                Assert.That(f779.name_file, Does.StartWith("NO_BOUCHR3." + code + "_7701_7701_7701234567770101001_"));
+                var xml737 = XDocument.Load(output + f737.name_file);
+                Assert.That(xml737.Descendants("Документ").Single().Attribute("КНД").Value, Is.EqualTo("0503737"));
+                Assert.That(xml737.Descendants("Доход").First().Attribute("ИспИтого").Value, Is.EqualTo(income));
+                Assert.That(xml737.Descendants("Расход").Count(), Is.EqualTo(org == 2 ? 1 : 0));
+                var xml779 = XDocument.Load(output + f779.name_file);
+                Assert.That(xml779.Descendants("Документ").Single().Attribute("КНД").Value, Is.EqualTo("0503779"));
+                Assert.That(xml779.Descendants("СчетФинОрг").Single().Attribute("ОстатокК_Ит").Value, Is.EqualTo(org == 2 ? "25" : "6"));
+                Assert.That(xml779.Descendants("СредКасУчр").Count(), Is.EqualTo(org == 2 ? 1 : 0));
+            }
+            // An organisation without rows for the month writes nothing.
+            args = args.Concat(new[] { "6" }).ToArray();
+            var none = new Parser_new.fns_737 { _id = 2, plat = "ГМЗ" };
+            Assert.That(none.LoadData(args) && none.data.Rows.Count != 0, Is.False);
+            var none779 = new Parser_new.fns_779 { _id = 2, plat = "ГМЗ" };
+            Assert.That(none779.LoadData(args) && none779.data.Rows.Count != 0, Is.False);
+        }
     }
 }
