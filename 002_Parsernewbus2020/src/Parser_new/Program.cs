@@ -1,13 +1,9 @@
-using Ionic.Zip;
 using Parser_new_2020;
 using System;
 using System.Data;
 using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
-using Window_fns;
-using Window_gmz;
-using Window_smeta;
 using System.Runtime.CompilerServices;
 using Parser_new_org;
 

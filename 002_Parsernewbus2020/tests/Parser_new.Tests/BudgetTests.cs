@@ -53,7 +53,7 @@ namespace Parser_new.Tests
             }
         }
 
-        void PfxdTables()
+        internal static void PfxdTables(string dir)
         {
             Dbf(dir + "pfxd3.dbf", "c_2 C80, n_3 N15.2",
                 new object[] { "1. Нефинансовые активы, всего", 900m },
@@ -83,7 +83,7 @@ namespace Parser_new.Tests
         [Test]
         public void PfxdWritesTheFinancialActivityPlan()
         {
-            PfxdTables();
+            PfxdTables(dir);
             string file = dir + "pfxd_" + Inn + "_" + Today + ".xml";
             foreach (string year in new[] { "2019", "2021" })
             {
@@ -103,7 +103,7 @@ namespace Parser_new.Tests
         [Test]
         public void PfxdBefore2017AndWithoutItsTablesWritesNothing()
         {
-            PfxdTables();
+            PfxdTables(dir);
             Assert.That(Messages(() => new PFXD(new[] { "pfxd", dir, Inn, "2016" })), Is.Empty);
             File.Delete(dir + "pfxd7.dbf");
             Assert.That(Messages(() => new PFXD(new[] { "pfxd", dir, Inn, "2019" })), Is.Empty);

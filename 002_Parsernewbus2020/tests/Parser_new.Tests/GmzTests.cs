@@ -64,7 +64,7 @@ namespace Parser_new.Tests
             return row;
         }
 
-        static IEnumerable<object[]> Form()
+        internal static IEnumerable<object[]> Form()
         {
             yield return new object[] { "Муниципальное задание" };
             yield return new object[] { "Часть 1. Сведения об оказываемых муниципальных услугах" };
@@ -85,10 +85,8 @@ namespace Parser_new.Tests
             yield return new object[] { "5. Иные показатели, связанные с выполнением муниципального задания: нет" };
         }
 
-        [Test]
-        public void GmzWritesTheStateTaskOfTwoServices()
+        internal static void Workbook(string path)
         {
-            string workbook = dir + "gmz.xlsx";
             using (var book = new XLWorkbook())
             {
                 var sheet = book.AddWorksheet("Задание");
@@ -100,8 +98,15 @@ namespace Parser_new.Tests
                             sheet.Cell(r, c + 1).Value = row[c].ToString();
                     r++;
                 }
-                book.SaveAs(workbook);
+                book.SaveAs(path);
             }
+        }
+
+        [Test]
+        public void GmzWritesTheStateTaskOfTwoServices()
+        {
+            string workbook = dir + "gmz.xlsx";
+            Workbook(workbook);
             var shown = Messages(() => new GMZ(new[] { "gmz", workbook, Inn, "2017" }));
             // The output is named by dropping ".xls" from the workbook's name.
             string output = dir + "gmzx.xml";
