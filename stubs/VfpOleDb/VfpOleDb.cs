@@ -1,7 +1,7 @@
 // Stand-in for the Visual FoxPro OLE DB provider (Provider=VFPOLEDB.1), which exists only on
-// Windows. It gives the System.Data.OleDb members the reports call. "Data Source" is the folder of
-// the tables; every table a statement names as a quoted path 'folder\x.dbf' is read from that .dbf
-// file into an in-memory SQLite table of exactly that name, the FoxPro constructs of the statement
+// Windows. It gives the System.Data.OleDb members the reports call. The reports name every table
+// by its path, 'folder\x.dbf' (the folder of "Data Source"); each one is read from that .dbf file
+// into an in-memory SQLite table of exactly that name, the FoxPro constructs of the statement
 // are translated to SQLite, and the rows come back with the types the FoxPro provider gives:
 // character -> string, numeric -> decimal, integer -> Int32, logical -> Boolean.
 using System.Collections.Generic;
@@ -14,7 +14,7 @@ using System.Text.RegularExpressions;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         private readonly HashSet<string> loaded = new HashSet<string>();
 
@@ -22,10 +22,7 @@ namespace System.Data.OleDb
 
         public OleDbConnection(string connectionString)
         {
-            ConnectionString = connectionString;
         }
-
-        public string ConnectionString { get; }
 
         public void Open()
         {
@@ -41,11 +38,6 @@ namespace System.Data.OleDb
                 Sqlite = null;
                 loaded.Clear();
             }
-        }
-
-        public void Dispose()
-        {
-            Close();
         }
 
         public OleDbCommand CreateCommand()
@@ -79,7 +71,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         private readonly OleDbConnection connection;
 
@@ -102,10 +94,6 @@ namespace System.Data.OleDb
         {
             DataTable table = Execute();
             return table.Rows.Count == 0 ? null : table.Rows[0][0];
-        }
-
-        public void Dispose()
-        {
         }
 
         private DataTable Execute()
@@ -209,7 +197,6 @@ namespace System.Data.OleDb
                 case "BOOLEAN": return typeof(bool);
                 case "INT": return typeof(int);
                 case "NUMERIC": return typeof(decimal);
-                case "DATE": return typeof(DateTime);
                 case "TEXT": return typeof(string);
             }
             return sample is string ? typeof(string) : typeof(decimal);
@@ -271,10 +258,6 @@ namespace System.Data.OleDb
             {
                 case 'I':
                     return BitConverter.ToInt32(data, start);
-                case 'B':
-                    return (decimal)BitConverter.ToDouble(data, start);
-                case 'Y':
-                    return BitConverter.ToInt64(data, start) / 10000m;
                 case 'N':
                 case 'F':
                     text = text.Trim();
@@ -282,9 +265,6 @@ namespace System.Data.OleDb
                 case 'L':
                     text = text.Trim().ToUpperInvariant();
                     return text == "T" || text == "Y" ? true : text == "F" || text == "N" ? (object)false : DBNull.Value;
-                case 'D':
-                    text = text.Trim();
-                    return text.Length == 0 ? (object)DBNull.Value : DateTime.ParseExact(text, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
                 default:
                     return text;
             }
@@ -296,11 +276,8 @@ namespace System.Data.OleDb
             {
                 case 'I': return "INT";
                 case 'N':
-                case 'F':
-                case 'B':
-                case 'Y': return "NUMERIC";
+                case 'F': return "NUMERIC";
                 case 'L': return "BOOLEAN";
-                case 'D': return "DATE";
                 // Trailing blanks of character fields do not count in comparisons, as in FoxPro.
                 default: return "TEXT COLLATE RTRIM";
             }
