@@ -978,9 +978,9 @@ namespace Parser_new
             InitNewState(plan);
             FillPlaser(plan.body.position.placer, inn);
             FillServiceObject(plan.body.position);
-            // The year is fixed: the argument fin_year is not used, so the report, current and
-            // plan years are always 2015 to 2019.
-            int year = 2017;
+            // The year given (fin_year) is the next financial year; the report, current and
+            // plan years follow from it.
+            int year = Convert.ToInt32(fin_year);
             plan.body.position.reportYear = (year - 2).ToString();
             plan.body.position.financialYear = (year - 1).ToString();
             plan.body.position.nextFinancialYear = year.ToString();

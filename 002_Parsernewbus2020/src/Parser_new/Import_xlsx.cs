@@ -57,6 +57,8 @@ namespace Parser_new
                         for (int index = 1; index <= sheetCount; index++)
                         {
                             var ws = wb.Worksheet(index);
+                            if (ws.LastRowUsed() == null)
+                                continue;
                             int lastRow = 0;
                             int lastColumn = 0;
 
@@ -65,7 +67,7 @@ namespace Parser_new
 
                             var data = ws.Range(1, 1, lastRow, lastColumn);
 
-                            // A sheet whose used area is only the cell A1 is skipped.
+                            // A sheet with no used cell, or whose used area is only the cell A1, is skipped.
                             if ((lastRow > 1) || (lastColumn > 1))
                             {
                                 DataTable tbl = new DataTable();

@@ -878,7 +878,7 @@ namespace Parser_new
                                     tsr3 = prop1.PropertyType;
                                     sstr2_m = Activator.CreateInstance(tsr3);
                                     // The choice is made by the exact type name. Every type other
-                                    // than БалансТип is cast to the specific РасчСрВрем class, so
+                                    // than БалансТип is cast to the РасчВремСр class of ПрРасчКредит, so
                                     // a new element type added to the schema needs its own case
                                     // here.
                                     switch (tsr3.Name)
@@ -902,14 +902,14 @@ namespace Parser_new
                                             ((БалансТип)sstr2_m).КонПер.Итого = Convert.ToDecimal(data730.Rows[xm]["c10"].ToString());
                                             break;
                                         default:
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).НачГод = new СумБалК2Тип();
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).НачГод.ДеятПринДохSpecified = true;
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).НачГод.ДеятПринДох = Convert.ToDecimal(data730.Rows[xm]["c5"].ToString());
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).НачГод.Итого = Convert.ToDecimal(data730.Rows[xm]["c6"].ToString());
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).КонПер = new СумБалК2Тип();
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).КонПер.ДеятПринДохSpecified = true;
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).КонПер.ДеятПринДох = Convert.ToDecimal(data730.Rows[xm]["c9"].ToString());
-                                            ((ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)sstr2_m).КонПер.Итого = Convert.ToDecimal(data730.Rows[xm]["c10"].ToString());
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).НачГод = new СумБалК2Тип();
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).НачГод.ДеятПринДохSpecified = true;
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).НачГод.ДеятПринДох = Convert.ToDecimal(data730.Rows[xm]["c5"].ToString());
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).НачГод.Итого = Convert.ToDecimal(data730.Rows[xm]["c6"].ToString());
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).КонПер = new СумБалК2Тип();
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).КонПер.ДеятПринДохSpecified = true;
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).КонПер.ДеятПринДох = Convert.ToDecimal(data730.Rows[xm]["c9"].ToString());
+                                            ((ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)sstr2_m).КонПер.Итого = Convert.ToDecimal(data730.Rows[xm]["c10"].ToString());
                                             break;
 
                                     }

@@ -920,14 +920,14 @@ namespace Parser_new
                                         // For the special type only c5/c6 and c9/c10 are used; the
                                         // other columns of the row are ignored.
                                         default:
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).НачГод = new Parser_new_830_2018.СумБалК2Тип();
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).НачГод.ДеятПринДохSpecified = true;
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).НачГод.ДеятПринДох = Convert.ToDecimal(data.Rows[i]["c5"].ToString());
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).НачГод.Итого = Convert.ToDecimal(data.Rows[i]["c6"].ToString());
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).КонПер = new Parser_new_830_2018.СумБалК2Тип();
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).КонПер.ДеятПринДохSpecified = true;
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).КонПер.ДеятПринДох = Convert.ToDecimal(data.Rows[i]["c9"].ToString());
-                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем)o_next_next_next_balance).КонПер.Итого = Convert.ToDecimal(data.Rows[i]["c10"].ToString());
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).НачГод = new Parser_new_830_2018.СумБалК2Тип();
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).НачГод.ДеятПринДохSpecified = true;
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).НачГод.ДеятПринДох = Convert.ToDecimal(data.Rows[i]["c5"].ToString());
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).НачГод.Итого = Convert.ToDecimal(data.Rows[i]["c6"].ToString());
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).КонПер = new Parser_new_830_2018.СумБалК2Тип();
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).КонПер.ДеятПринДохSpecified = true;
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).КонПер.ДеятПринДох = Convert.ToDecimal(data.Rows[i]["c9"].ToString());
+                                            ((Parser_new_830_2018.ФайлДокументБалансПассивОбязатПрРасчКредитРасчВремСр)o_next_next_next_balance).КонПер.Итого = Convert.ToDecimal(data.Rows[i]["c10"].ToString());
                                             break;
                                     }
                                     // присваиваем свойству класса второго уровня

@@ -394,7 +394,7 @@ namespace Parser_new_130_2018
 
         private БалансТип РасчПлатField;
 
-        private ФайлДокументБалансБджПассивОбязатИныеРасчРасчСрВрем РасчСрВремField;
+        private ФайлДокументБалансБджПассивОбязат ОбязатField;
 
         private БалансТип ФинРезField;
 
@@ -424,15 +424,15 @@ namespace Parser_new_130_2018
             }
         }
 
-        public ФайлДокументБалансБджПассивОбязатИныеРасчРасчСрВрем РасчСрВрем
+        public ФайлДокументБалансБджПассивОбязат Обязат
         {
             get
             {
-                return this.РасчСрВремField;
+                return this.ОбязатField;
             }
             set
             {
-                this.РасчСрВремField = value;
+                this.ОбязатField = value;
             }
         }
 
@@ -457,6 +457,54 @@ namespace Parser_new_130_2018
             set
             {
                 this.БалансField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public partial class ФайлДокументБалансБджПассивОбязат
+    {
+
+        private ФайлДокументБалансБджПассивОбязатИныеРасч ИныеРасчField;
+
+        public ФайлДокументБалансБджПассивОбязатИныеРасч ИныеРасч
+        {
+            get
+            {
+                return this.ИныеРасчField;
+            }
+            set
+            {
+                this.ИныеРасчField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public partial class ФайлДокументБалансБджПассивОбязатИныеРасч
+    {
+
+        private ФайлДокументБалансБджПассивОбязатИныеРасчРасчСрВрем РасчСрВремField;
+
+        public ФайлДокументБалансБджПассивОбязатИныеРасчРасчСрВрем РасчСрВрем
+        {
+            get
+            {
+                return this.РасчСрВремField;
+            }
+            set
+            {
+                this.РасчСрВремField = value;
             }
         }
     }

@@ -287,7 +287,7 @@ namespace Parser_new_721_2018
 
         private СведКодБезАТип ИтогоField;
 
-        private ЧистПостТип ЧистПостНАField;
+        private ФайлДокументОтчетФинРезЧистОперРезЧистПостНА ЧистПостНАField;
 
         private ЧистУвЗадТип ЧистУвЗадField;
 
@@ -303,7 +303,7 @@ namespace Parser_new_721_2018
             }
         }
 
-        public ЧистПостТип ЧистПостНА
+        public ФайлДокументОтчетФинРезЧистОперРезЧистПостНА ЧистПостНА
         {
             get
             {
@@ -324,6 +324,74 @@ namespace Parser_new_721_2018
             set
             {
                 this.ЧистУвЗадField = value;
+            }
+        }
+    }
+
+    // The net receipt of non-financial assets, one ЧистПостТип per kind of asset (fixed,
+    // intangible, non-produced assets, inventories).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public partial class ФайлДокументОтчетФинРезЧистОперРезЧистПостНА
+    {
+
+        private ЧистПостТип ЧистПостОСField;
+
+        private ЧистПостТип ЧистПостНМАField;
+
+        private ЧистПостТип ЧистПостНПАField;
+
+        private ЧистПостТип ЧистПостМЗField;
+
+        public ЧистПостТип ЧистПостОС
+        {
+            get
+            {
+                return this.ЧистПостОСField;
+            }
+            set
+            {
+                this.ЧистПостОСField = value;
+            }
+        }
+
+        public ЧистПостТип ЧистПостНМА
+        {
+            get
+            {
+                return this.ЧистПостНМАField;
+            }
+            set
+            {
+                this.ЧистПостНМАField = value;
+            }
+        }
+
+        public ЧистПостТип ЧистПостНПА
+        {
+            get
+            {
+                return this.ЧистПостНПАField;
+            }
+            set
+            {
+                this.ЧистПостНПАField = value;
+            }
+        }
+
+        public ЧистПостТип ЧистПостМЗ
+        {
+            get
+            {
+                return this.ЧистПостМЗField;
+            }
+            set
+            {
+                this.ЧистПостМЗField = value;
             }
         }
     }

@@ -389,42 +389,4 @@ namespace Parser_new_830_2018
             }
         }
     }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
-    public partial class ФайлДокументБалансПассивОбязатИныеРасчРасчСрВрем
-    {
-
-        private СумБалК2Тип НачГодField;
-
-        private СумБалК2Тип КонПерField;
-
-        public СумБалК2Тип НачГод
-        {
-            get
-            {
-                return this.НачГодField;
-            }
-            set
-            {
-                this.НачГодField = value;
-            }
-        }
-
-        public СумБалК2Тип КонПер
-        {
-            get
-            {
-                return this.КонПерField;
-            }
-            set
-            {
-                this.КонПерField = value;
-            }
-        }
-    }
 }

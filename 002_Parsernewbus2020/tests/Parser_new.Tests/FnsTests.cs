@@ -58,17 +58,57 @@ namespace Parser_new.Tests
         const string Balance = "bal_name C60, str_kod C3, calc_mark L, str_num N5, rasdel N2, chet C10, kr_name C30, kr1_name C30, kr2_name C30, kr3_name C30";
         const string Figures = "month_n N2, org_id N5, str_num N5, str_kod C3, c3 N15.2, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, c9 N15.2, c10 N15.2, calc_mark L";
 
-        void Tables730(string form, string asset = "ОснСр")
+        // With disposal, the funds in temporary disposal (line 540) stand three names deep in
+        // Пассив, under the group row Обязат.
+        void Tables730(string form, string asset = "ОснСр", string disposal = null)
         {
-            Dbf(dbf + "templ" + form + ".dbf", Balance,
+            var template = new[] {
                 new object[] { "Основные средства", "010", false, 10, 1, "", "", asset, "", "" },
                 new object[] { "Денежные средства", "200", false, 200, 1, "", "", "ДенСр", "", "" },
-                new object[] { "Итого пассивов", "900", true, 900, 2, "", "", "Итого", "", "" });
-            Dbf(dbf + "k_" + form + ".dbf", Figures,
+                new object[] { "Обязательства", "500", false, 500, 2, "", "Обязат", "", "", "" },
+                new object[] { "Средства во временном распоряжении", "540", false, 540, 2, "", disposal, "Обязат", "ПрРасчКредит", "" },
+                new object[] { "Итого пассивов", "900", true, 900, 2, "", "", "Итого", "", "" } };
+            var figures = new[] {
                 new object[] { 12, 2, 10, "010", 1m, 2m, 3m, 6m, 4m, 5m, 6m, 15m, false },
                 new object[] { 12, 2, 200, "200", 10m, 20m, 30m, 60m, 40m, 50m, 60m, 150m, false },
-                new object[] { 12, 2, 900, "900", 11m, 22m, 33m, 66m, 44m, 55m, 66m, 165m, true });
+                new object[] { 12, 2, 500, "500", 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, false },
+                new object[] { 12, 2, 540, "540", 0m, 0m, 31m, 31m, 0m, 0m, 32m, 32m, false },
+                new object[] { 12, 2, 900, "900", 11m, 22m, 33m, 66m, 44m, 55m, 66m, 165m, true } };
+            Func<object[], bool> kept = row => disposal != null || !(row.Contains("500") || row.Contains("540"));
+            Dbf(dbf + "templ" + form + ".dbf", Balance, template.Where(kept).ToArray());
+            Dbf(dbf + "k_" + form + ".dbf", Figures, figures.Where(kept).ToArray());
         }
+
+        // Runs the report for 2019 and 2017 and checks the temporary-disposal line and the total
+        // of Пассив beside it.
+        void TemporaryDisposal(string form, Func<bool, (Func<string[], bool>, Func<int>, Action<string[]>, Func<string>)> report)
+        {
+            Tables730(form, disposal: "РасчВремСр");
+            foreach (string year in new[] { "2019", "2017" })
+            {
+                args[6] = year;
+                var (load, rows, write, name) = report(year == "2019");
+                var liabilities = Run(load, rows, write, name).Descendants("Пассив").Single();
+                var disposal = liabilities.Element("Обязат").Element("ПрРасчКредит").Element("РасчВремСр");
+                Assert.That((string)disposal.Element("НачГод").Attribute("ДеятПринДох"), Is.EqualTo("31"));
+                Assert.That((string)disposal.Element("КонПер").Attribute("Итого"), Is.EqualTo("32"));
+                Assert.That((string)liabilities.Element("Итого").Element("КонПер").Attribute("Итого"), Is.EqualTo("165"));
+            }
+        }
+
+        [Test]
+        public void F730WritesTheFundsInTemporaryDisposal() => TemporaryDisposal("730", newer =>
+        {
+            var report = newer ? new Parser_new.fns_730_2018() : new Parser_new.fns_730();
+            return (report.LoadData, () => report.data730.Rows.Count, report.FastXml, () => report.name_file);
+        });
+
+        [Test]
+        public void F830WritesTheFundsInTemporaryDisposal() => TemporaryDisposal("830", newer =>
+        {
+            var report = newer ? new Parser_new.fns_830_2018() : new Parser_new.fns_830();
+            return (report.LoadData, () => report.data.Rows.Count, report.FastXml, () => report.name_file);
+        });
 
         [Test]
         public void F730WritesTheBalance()
@@ -131,6 +171,27 @@ namespace Parser_new.Tests
         }
 
         [Test]
+        public void F130WritesTheFundsInTemporaryDisposal()
+        {
+            Dbf(dbf + "templ30.dbf", "bal_name C60, str_num N5, calc_mark L, rasdel N2, chet C10, kr_name C30, kr1_name C30, kr2_name C30, kr3_name C30",
+                new object[] { "Кредиторская задолженность", 400, false, 2, "", "", "КредЗад", "", "" },
+                new object[] { "Средства во временном распоряжении", 540, false, 2, "", "РасчСрВрем", "Обязат", "ИныеРасч", "" });
+            Dbf(dbf + "k_130.dbf", "month_n N2, org_id N5, str_num N5, c3 N15.2, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, calc_mark L, chet C10",
+                new object[] { 12, 1, 400, 7m, 0m, 7m, 8m, 0m, 8m, false, "" },
+                new object[] { 12, 1, 540, 0m, 31m, 31m, 0m, 32m, 32m, false, "" });
+            foreach (string year in new[] { "2019", "2017" })
+            {
+                args[6] = year;
+                var report = year == "2019" ? new Parser_new.fns_130_2018() : new Parser_new.fns_130();
+                var liabilities = Run(report.LoadData, () => report.data.Rows.Count, report.FastXml, () => report.name_file).Descendants("Пассив").Single();
+                var disposal = liabilities.Element("Обязат").Element("ИныеРасч").Element("РасчСрВрем");
+                Assert.That((string)disposal.Element("НачГод").Attribute("СрВремРасп"), Is.EqualTo("31"));
+                Assert.That((string)disposal.Element("КонПер").Attribute("Итого"), Is.EqualTo("32"));
+                Assert.That((string)liabilities.Element("КредЗад").Element("НачГод").Attribute("Итого"), Is.EqualTo("7"));
+            }
+        }
+
+        [Test]
         public void F721WritesTheFinancialResults()
         {
             Dbf(dbf + "templ721.dbf", "k_name C60, str_num I, str_kod C3, calc_mark L, str_num1 N5, kr_name C30, kr1_name C30, kr2_name C30, kr3_name C30",
@@ -148,6 +209,30 @@ namespace Parser_new.Tests
                 Assert.That(Attribute(xml, "ДохУсл", "Итого"), Is.EqualTo("1000"));
                 Assert.That(Attribute(xml, "ДохУсл", "КодАналит"), Is.EqualTo("130"));
                 Assert.That(Attribute(xml, "РасхОплТруд", "Итого"), Is.EqualTo("500"));
+            }
+        }
+
+        [Test]
+        public void F721WritesTheNetReceiptOfAssets()
+        {
+            Dbf(dbf + "templ721.dbf", "k_name C60, str_num I, str_kod C3, calc_mark L, str_num1 N5, kr_name C30, kr1_name C30, kr2_name C30, kr3_name C30",
+                new object[] { "Чистое поступление основных средств", 310, "", false, 310, "ЧистПоступ", "ЧистПостНА", "ЧистПостОС", "" },
+                new object[] { "Увеличение стоимости основных средств", 311, "310", false, 311, "УвелСтоим", "ЧистПостНА", "ЧистПостОС", "" },
+                new object[] { "Чистый операционный результат", 380, "", false, 380, "Итого", "", "", "" });
+            Dbf(dbf + "k_721.dbf", "month_n N2, org_id I, str_num N5, str_num1 N5, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2",
+                new object[] { 12, 2, 310, 310, 10m, 0m, 0m, 10m },
+                new object[] { 12, 2, 311, 311, 40m, 5m, 0m, 45m },
+                new object[] { 12, 2, 380, 380, 1m, 2m, 3m, 6m });
+            foreach (string year in new[] { "2019", "2017" })
+            {
+                args[6] = year;
+                var report = year == "2019" ? new Parser_new.fns_721_2018() : new Parser_new.fns_721();
+                var result = Run(report.LoadData, () => report.data721.Rows.Count, report.FastXml, () => report.name_file).Descendants("ЧистОперРез").Single();
+                var fixedAssets = result.Element("ЧистПостНА").Element("ЧистПостОС");
+                Assert.That((string)fixedAssets.Element("УвелСтоим").Attribute("КодАналит"), Is.EqualTo("310"));
+                Assert.That((string)fixedAssets.Element("УвелСтоим").Attribute("Итого"), Is.EqualTo("45"));
+                Assert.That((string)fixedAssets.Element("ЧистПоступ").Attribute("Итого"), Is.EqualTo("10"));
+                Assert.That((string)result.Element("Итого").Attribute("Итого"), Is.EqualTo("6"));
             }
         }
 

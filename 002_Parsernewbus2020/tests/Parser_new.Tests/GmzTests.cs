@@ -107,12 +107,15 @@ namespace Parser_new.Tests
         {
             string workbook = dir + "gmz.xlsx";
             Workbook(workbook);
-            var shown = Messages(() => new GMZ(new[] { "gmz", workbook, Inn, "2017" }));
+            var shown = Messages(() => new GMZ(new[] { "gmz", workbook, Inn, "2024" }));
             // The output is named by dropping ".xls" from the workbook's name.
             string output = dir + "gmzx.xml";
             Assert.That(shown, Is.EqualTo(new[] { "Файл \"" + dir + "gmzx.xml\" сохранен" }));
             var xml = XDocument.Load(output);
             string[] Values(string element) => xml.Descendants().Where(e => e.Name.LocalName == element).Select(e => e.Value).ToArray();
+            // The year given is the next financial year; the others follow from it.
+            Assert.That(new[] { "reportYear", "financialYear", "nextFinancialYear", "planFirstYear", "planLastYear" }.Select(y => xml.Descendants().First(e => e.Name.LocalName == "position").Elements().Single(e => e.Name.LocalName == y).Value),
+                Is.EqualTo(new[] { "2022", "2023", "2024", "2025", "2026" }));
             Assert.That(Values("fullName"), Does.Contain("МБОУ Школа № 1").And.Contain("Департамент образования"));
             var services = xml.Descendants().Where(e => e.Name.LocalName == "service").ToList();
             Assert.That(services.Select(s => s.Elements().First(e => e.Name.LocalName == "name").Value),

@@ -37,6 +37,8 @@ namespace Parser_new.Tests
                 first.Cell(1, 2).Value = "Сумма";
                 first.Cell(2, 1).Value = "130";
                 first.Cell(2, 2).Value = 100.5;
+                // An empty sheet is skipped; the file numbers keep the sheets' positions.
+                book.AddWorksheet("Пусто");
                 var second = book.AddWorksheet("Расходы");
                 second.Cell(1, 1).Value = "241";
                 second.Cell(1, 2).Value = "Субсидии";
@@ -45,7 +47,8 @@ namespace Parser_new.Tests
             Assert.That(Messages(() => new Import_xlsx(new[] { "import_xlsx", dir + "in.xlsx", dir + "out/", "ot" })), Is.Empty);
             var encoding = Encoding.GetEncoding(1251);
             Assert.That(File.ReadAllLines(dir + "out/ot_1.txt", encoding), Is.EqualTo(new[] { "Код|Сумма|", "130|100,5|" }));
-            Assert.That(File.ReadAllLines(dir + "out/ot_2.txt", encoding), Is.EqualTo(new[] { "241|Субсидии|" }));
+            Assert.That(File.ReadAllLines(dir + "out/ot_3.txt", encoding), Is.EqualTo(new[] { "241|Субсидии|" }));
+            Assert.That(File.Exists(dir + "out/ot_2.txt"), Is.False);
         }
 
         [Test]
