@@ -1,4 +1,5 @@
-// Types this contract namespace uses, copied from the fullest copy in another contract namespace.
+// Types this contract namespace uses, copied from the fullest copy in another contract namespace
+// with only the members the reports use.
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -38,46 +39,12 @@ namespace Parser_new_bus2019
         
         private refNsiConsRegExtendedStrongType placerField;
         
-        private refNsiConsRegExtendedStrongType initiatorField;
-        
-        private int versionNumberField;
-        
-        private bool versionNumberFieldSpecified;
-        
         public refNsiConsRegExtendedStrongType placer {
             get {
                 return this.placerField;
             }
             set {
                 this.placerField = value;
-            }
-        }
-        
-        public refNsiConsRegExtendedStrongType initiator {
-            get {
-                return this.initiatorField;
-            }
-            set {
-                this.initiatorField = value;
-            }
-        }
-        
-        public int versionNumber {
-            get {
-                return this.versionNumberField;
-            }
-            set {
-                this.versionNumberField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool versionNumberSpecified {
-            get {
-                return this.versionNumberFieldSpecified;
-            }
-            set {
-                this.versionNumberFieldSpecified = value;
             }
         }
     }
@@ -132,7 +99,6 @@ namespace Parser_new_bus2019
     public class refNsiBudgetStrongType
     {        
         private string codeField;
-        private string nameField;
         
         /// <remarks/>
         public string code
@@ -146,19 +112,6 @@ namespace Parser_new_bus2019
                 this.codeField = value;
             }
         }
-        
-        /// <remarks/>
-        public string name
-        {
-            get
-            {
-                return this.nameField;
-            }
-            set
-            {
-                this.nameField = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -169,20 +122,6 @@ namespace Parser_new_bus2019
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
     public class institutionBudgetStrongType : refNsiBudgetStrongType
     {
-        private budgetTypeType typeField;
-        
-        /// <remarks/>
-        public budgetTypeType type
-        {
-            get
-            {
-                return this.typeField;
-            }
-            set
-            {
-                this.typeField = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -192,54 +131,6 @@ namespace Parser_new_bus2019
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://bus.gov.ru/types/1")]
     public class violationType {
-        
-        private string codeField;
-        
-        private violationLevelType levelField;
-        
-        private string nameField;
-        
-        private string descriptionField;
-        
-        /// <remarks/>
-        public string code {
-            get {
-                return this.codeField;
-            }
-            set {
-                this.codeField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public violationLevelType level {
-            get {
-                return this.levelField;
-            }
-            set {
-                this.levelField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string description {
-            get {
-                return this.descriptionField;
-            }
-            set {
-                this.descriptionField = value;
-            }
-        }
     }
 
     [Serializable]
@@ -514,54 +405,6 @@ namespace Parser_new_bus2019
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
     public class institutionInfoTypeOther {
-        
-        private employeeType[] chiefField;
-        
-        private institutionInfoTypeOtherFounder[] founderField;
-        
-        private System.DateTime ogrnDataField;
-        
-        private bool ogrnDataFieldSpecified;
-        
-        [XmlElementAttribute("chief")]
-        public employeeType[] chief {
-            get {
-                return this.chiefField;
-            }
-            set {
-                this.chiefField = value;
-            }
-        }
-        
-        [XmlElementAttribute("founder")]
-        public institutionInfoTypeOtherFounder[] founder {
-            get {
-                return this.founderField;
-            }
-            set {
-                this.founderField = value;
-            }
-        }
-        
-        [XmlElementAttribute(DataType="date")]
-        public System.DateTime ogrnData {
-            get {
-                return this.ogrnDataField;
-            }
-            set {
-                this.ogrnDataField = value;
-            }
-        }
-        
-        [XmlIgnoreAttribute()]
-        public bool ogrnDataSpecified {
-            get {
-                return this.ogrnDataFieldSpecified;
-            }
-            set {
-                this.ogrnDataFieldSpecified = value;
-            }
-        }
     }
 
     [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -570,16 +413,6 @@ namespace Parser_new_bus2019
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
     public class institutionInfoTypeDocument : documentType {
-        private institutionInfoDocumentTypeType typeField;
-        
-        public institutionInfoDocumentTypeType type {
-            get {
-                return this.typeField;
-            }
-            set {
-                this.typeField = value;
-            }
-        }
     }
 
     [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -588,129 +421,6 @@ namespace Parser_new_bus2019
     [DesignerCategoryAttribute("code")]
     [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
     public class institutionInfoTypeAdditional {
-        
-        private refNsiInstitutionTypeType institutionTypeField;
-        
-        private institutionInfoTypeAdditionalPpo ppoField;
-        
-        private string phoneField;
-        
-        private string wwwField;
-        
-        private branchParentVSRIType branchInfoField;
-        
-        private institutionInfoTypeAdditionalBranch[] branchField;
-        
-        private string sectionField;
-        
-        private institutionEnactmentVSRIType enactmentField;
-        
-        private refNsiOkatoType okatoField;
-        
-        private institutionActivityType[] activityField;
-        
-        private string eMailField;
-        
-        public refNsiInstitutionTypeType institutionType {
-            get {
-                return this.institutionTypeField;
-            }
-            set {
-                this.institutionTypeField = value;
-            }
-        }
-        
-        public institutionInfoTypeAdditionalPpo ppo {
-            get {
-                return this.ppoField;
-            }
-            set {
-                this.ppoField = value;
-            }
-        }
-        
-        public string phone {
-            get {
-                return this.phoneField;
-            }
-            set {
-                this.phoneField = value;
-            }
-        }
-        
-        public string www {
-            get {
-                return this.wwwField;
-            }
-            set {
-                this.wwwField = value;
-            }
-        }
-        
-        public branchParentVSRIType branchInfo {
-            get {
-                return this.branchInfoField;
-            }
-            set {
-                this.branchInfoField = value;
-            }
-        }
-        
-        [XmlElementAttribute("branch")]
-        public institutionInfoTypeAdditionalBranch[] branch {
-            get {
-                return this.branchField;
-            }
-            set {
-                this.branchField = value;
-            }
-        }
-        
-        public string section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
-        
-        public institutionEnactmentVSRIType enactment {
-            get {
-                return this.enactmentField;
-            }
-            set {
-                this.enactmentField = value;
-            }
-        }
-        
-        public refNsiOkatoType okato {
-            get {
-                return this.okatoField;
-            }
-            set {
-                this.okatoField = value;
-            }
-        }
-        
-        [XmlElementAttribute("activity")]
-        public institutionActivityType[] activity {
-            get {
-                return this.activityField;
-            }
-            set {
-                this.activityField = value;
-            }
-        }
-        
-        public string eMail {
-            get {
-                return this.eMailField;
-            }
-            set {
-                this.eMailField = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -730,8 +440,6 @@ namespace Parser_new_bus2019
         private refNsiOkeiType okeiField;
 
         private string okpoField;
-
-        private string sectionField;
 
         private refNsiOktmoType oktmoField;
 
@@ -789,19 +497,6 @@ namespace Parser_new_bus2019
         }
 
         /// <remarks/>
-        public string section
-        {
-            get
-            {
-                return this.sectionField;
-            }
-            set
-            {
-                this.sectionField = value;
-            }
-        }
-
-        /// <remarks/>
         public refNsiOktmoType oktmo
         {
             get
@@ -825,8 +520,6 @@ namespace Parser_new_bus2019
         
         private stateTask640rTypeServiceVolumeIndexAveragePrice averagePriceField;
         
-        private stateTask640rTypeServiceVolumeIndexDistribution[] distributionField;
-        
         /// <remarks/>
         public stateTask640rTypeServiceVolumeIndexAveragePrice averagePrice {
             get {
@@ -834,17 +527,6 @@ namespace Parser_new_bus2019
             }
             set {
                 this.averagePriceField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("distribution")]
-        public stateTask640rTypeServiceVolumeIndexDistribution[] distribution {
-            get {
-                return this.distributionField;
-            }
-            set {
-                this.distributionField = value;
             }
         }
     }
@@ -1086,83 +768,6 @@ namespace Parser_new_bus2019
         }
     }
 
-    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [SerializableAttribute()]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
-    public class institutionInfoTypeOtherFounder : refNsiConsRegSoftType {
-        private founderAuthoritiesVSRIType authoritiesField;
-        
-        public founderAuthoritiesVSRIType authorities {
-            get {
-                return this.authoritiesField;
-            }
-            set {
-                this.authoritiesField = value;
-            }
-        }
-    }
-
-    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [SerializableAttribute()]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
-    public class institutionInfoTypeAdditionalPpo {
-        
-        private string nameField;
-        
-        private refNsiOktmoType oktmoField;
-        
-        private refNsiOkatoType okatoField;
-        
-        public string name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        public refNsiOktmoType oktmo {
-            get {
-                return this.oktmoField;
-            }
-            set {
-                this.oktmoField = value;
-            }
-        }
-        
-        public refNsiOkatoType okato {
-            get {
-                return this.okatoField;
-            }
-            set {
-                this.okatoField = value;
-            }
-        }
-    }
-
-    [GeneratedCodeAttribute("xsd", "4.0.30319.1")]
-    [SerializableAttribute()]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
-    public class institutionInfoTypeAdditionalBranch : branchChildVSRIType {
-        private string shortNameField;
-        
-        public string shortName {
-            get {
-                return this.shortNameField;
-            }
-            set {
-                this.shortNameField = value;
-            }
-        }
-    }
-
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
     [System.SerializableAttribute()]
@@ -1239,79 +844,6 @@ namespace Parser_new_bus2019
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://bus.gov.ru/types/1")]
     public class serviceIndex640rTypeValueActual {
-        
-        private string reportGUIDField;
-        
-        private string actualValueField;
-        
-        private string rejectField;
-        
-        private string rejectReasonField;
-        
-        private decimal averagePriceField;
-        
-        private bool averagePriceFieldSpecified;
-
-        /// <remarks/>
-        public string reportGUID {
-            get {
-                return this.reportGUIDField;
-            }
-            set {
-                this.reportGUIDField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string actualValue {
-            get {
-                return this.actualValueField;
-            }
-            set {
-                this.actualValueField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string reject {
-            get {
-                return this.rejectField;
-            }
-            set {
-                this.rejectField = value;
-            }
-        }
-
-        /// <remarks/>
-        public string rejectReason {
-            get {
-                return this.rejectReasonField;
-            }
-            set {
-                this.rejectReasonField = value;
-            }
-        }
-
-        /// <remarks/>
-        public decimal averagePrice {
-            get {
-                return this.averagePriceField;
-            }
-            set {
-                this.averagePriceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool averagePriceSpecified {
-            get {
-                return this.averagePriceFieldSpecified;
-            }
-            set {
-                this.averagePriceFieldSpecified = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -1419,8 +951,6 @@ namespace Parser_new_bus2019
         private string formationPeriodField;
         
         private annualBalanceFounderFinSupportDataType_2015 generalDataField;
-        
-        private documentType[] documentField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
@@ -1442,17 +972,6 @@ namespace Parser_new_bus2019
                 this.generalDataField = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("document")]
-        public documentType[] document {
-            get {
-                return this.documentField;
-            }
-            set {
-                this.documentField = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -1464,41 +983,11 @@ namespace Parser_new_bus2019
     public partial class annualBalanceFounderFinSupportDataType_2015 : annualBalanceGeneralDataTypeCommon2014
     {
 
-        private System.DateTime confirmDateField;
-
-        private bool confirmDateSpecifiedField;
-
         private refNsiConsRegSoftType founderAuthorityField;
 
         private string founderAuthorityOkpoField;
 
         private annualBalanceFounderFinSupportDataType_2015FinancialSupportData[] financialSupportDataField;
-
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime confirmDate
-        {
-            get
-            {
-                return this.confirmDateField;
-            }
-            set
-            {
-                this.confirmDateField = value;
-            }
-        }
-
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool confirmDateSpecified
-        {
-            get
-            {
-                return this.confirmDateSpecifiedField;
-            }
-            set
-            {
-                this.confirmDateSpecifiedField = value;
-            }
-        }
 
         public refNsiConsRegSoftType founderAuthority
         {
@@ -1558,12 +1047,6 @@ namespace Parser_new_bus2019
         private reportItemF0503737TopLevelReturnExpenseType_2015[] returnExpenseField;
 
         private reportItemF0503737TopLevelReturnExpenseType_2015[] returnExpenseByHandField;
-
-        private reportItemF0503737BaseType[] returnSourcesOfFinancingDeficitItemsByHandField;
-
-        private reportItemF0503737BaseType[] returnCostItemsByHandField;
-
-        private reportItemF0503737BaseType[] incomeItemsByHandField;
 
         /// <remarks/>
         public string typeFinancialSupport
@@ -1647,48 +1130,6 @@ namespace Parser_new_bus2019
                 this.returnExpenseByHandField = value;
             }
         }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
-        public reportItemF0503737BaseType[] returnSourcesOfFinancingDeficitItemsByHand
-        {
-            get
-            {
-                return this.returnSourcesOfFinancingDeficitItemsByHandField;
-            }
-            set
-            {
-                this.returnSourcesOfFinancingDeficitItemsByHandField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
-        public reportItemF0503737BaseType[] returnCostItemsByHand
-        {
-            get
-            {
-                return this.returnCostItemsByHandField;
-            }
-            set
-            {
-                this.returnCostItemsByHandField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("reportItem", IsNullable = false)]
-        public reportItemF0503737BaseType[] IncomeItemsByHand
-        {
-            get
-            {
-                return this.incomeItemsByHandField;
-            }
-            set
-            {
-                this.incomeItemsByHandField = value;
-            }
-        }
     }
 
     /// <remarks/>
@@ -1701,15 +1142,7 @@ namespace Parser_new_bus2019
         
         private string financialYearField;
         
-        private System.DateTime confirmDateField;
-        
-        private bool confirmDateFieldSpecified;
-        
-        private string sectionField;
-        
         private budgetaryCircumstancesTypeBudgetaryCircumstance[] budgetaryCircumstanceField;
-        
-        private documentType[] documentField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
@@ -1721,38 +1154,6 @@ namespace Parser_new_bus2019
                 this.financialYearField = value;
             }
         }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
-        public System.DateTime confirmDate {
-            get {
-                return this.confirmDateField;
-            }
-            set {
-                this.confirmDateField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool confirmDateSpecified {
-            get {
-                return this.confirmDateFieldSpecified;
-            }
-            set {
-                this.confirmDateFieldSpecified = value;
-            }
-        }
-        
-        /// <remarks/>
-        public string section {
-            get {
-                return this.sectionField;
-            }
-            set {
-                this.sectionField = value;
-            }
-        }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("budgetaryCircumstance")]
@@ -1762,17 +1163,6 @@ namespace Parser_new_bus2019
             }
             set {
                 this.budgetaryCircumstanceField = value;
-            }
-        }
-
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("document")]
-        public documentType[] document {
-            get {
-                return this.documentField;
-            }
-            set {
-                this.documentField = value;
             }
         }
     }
@@ -1885,8 +1275,6 @@ namespace Parser_new_bus2019
         
         private indexSum[] referenceField;
         
-        private documentType[] documentField;
-        
         [XmlElementAttribute(DataType="integer")]
         public string financialYear {
             get {
@@ -1963,16 +1351,6 @@ namespace Parser_new_bus2019
             }
             set {
                 this.referenceField = value;
-            }
-        }
-        
-        [XmlElementAttribute("document")]
-        public documentType[] document {
-            get {
-                return this.documentField;
-            }
-            set {
-                this.documentField = value;
             }
         }
     }
