@@ -289,7 +289,7 @@ namespace Parser_new_721_2018
 
         private ФайлДокументОтчетФинРезЧистОперРезЧистПостНА ЧистПостНАField;
 
-        private ЧистУвЗадТип ЧистУвЗадField;
+        private ФайлДокументОтчетФинРезЧистОперРезЧистУвЗад ЧистУвЗадField;
 
         public СведКодБезАТип Итого
         {
@@ -315,7 +315,7 @@ namespace Parser_new_721_2018
             }
         }
 
-        public ЧистУвЗадТип ЧистУвЗад
+        public ФайлДокументОтчетФинРезЧистОперРезЧистУвЗад ЧистУвЗад
         {
             get
             {
@@ -392,6 +392,45 @@ namespace Parser_new_721_2018
             set
             {
                 this.ЧистПостМЗField = value;
+            }
+        }
+    }
+
+    // The net increase of debt, one ЧистУвЗадТип per kind of debt (receivables, payables).
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public partial class ФайлДокументОтчетФинРезЧистОперРезЧистУвЗад
+    {
+
+        private ЧистУвЗадТип ДебЗадField;
+
+        private ЧистУвЗадТип КредЗадField;
+
+        public ЧистУвЗадТип ДебЗад
+        {
+            get
+            {
+                return this.ДебЗадField;
+            }
+            set
+            {
+                this.ДебЗадField = value;
+            }
+        }
+
+        public ЧистУвЗадТип КредЗад
+        {
+            get
+            {
+                return this.КредЗадField;
+            }
+            set
+            {
+                this.КредЗадField = value;
             }
         }
     }

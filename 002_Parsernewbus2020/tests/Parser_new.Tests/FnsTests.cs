@@ -213,15 +213,19 @@ namespace Parser_new.Tests
         }
 
         [Test]
-        public void F721WritesTheNetReceiptOfAssets()
+        public void F721WritesTheNetReceiptOfAssetsAndTheIncreaseOfDebt()
         {
             Dbf(dbf + "templ721.dbf", "k_name C60, str_num I, str_kod C3, calc_mark L, str_num1 N5, kr_name C30, kr1_name C30, kr2_name C30, kr3_name C30",
                 new object[] { "Чистое поступление основных средств", 310, "", false, 310, "ЧистПоступ", "ЧистПостНА", "ЧистПостОС", "" },
                 new object[] { "Увеличение стоимости основных средств", 311, "310", false, 311, "УвелСтоим", "ЧистПостНА", "ЧистПостОС", "" },
+                new object[] { "Чистое увеличение дебиторской задолженности", 350, "", false, 350, "ЧистУвелЗадВс", "ЧистУвЗад", "ДебЗад", "" },
+                new object[] { "Увеличение дебиторской задолженности", 351, "560", false, 351, "УвелЗадолж", "ЧистУвЗад", "ДебЗад", "" },
                 new object[] { "Чистый операционный результат", 380, "", false, 380, "Итого", "", "", "" });
             Dbf(dbf + "k_721.dbf", "month_n N2, org_id I, str_num N5, str_num1 N5, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2",
                 new object[] { 12, 2, 310, 310, 10m, 0m, 0m, 10m },
                 new object[] { 12, 2, 311, 311, 40m, 5m, 0m, 45m },
+                new object[] { 12, 2, 350, 350, 7m, 0m, 0m, 7m },
+                new object[] { 12, 2, 351, 351, 20m, 1m, 2m, 23m },
                 new object[] { 12, 2, 380, 380, 1m, 2m, 3m, 6m });
             foreach (string year in new[] { "2019", "2017" })
             {
@@ -233,6 +237,11 @@ namespace Parser_new.Tests
                 Assert.That((string)fixedAssets.Element("УвелСтоим").Attribute("Итого"), Is.EqualTo("45"));
                 Assert.That((string)fixedAssets.Element("ЧистПоступ").Attribute("Итого"), Is.EqualTo("10"));
                 Assert.That((string)result.Element("Итого").Attribute("Итого"), Is.EqualTo("6"));
+                var receivables = result.Element("ЧистУвЗад").Element("ДебЗад");
+                Assert.That((string)receivables.Element("УвелЗадолж").Attribute("КодАналит"), Is.EqualTo("560"));
+                Assert.That((string)receivables.Element("УвелЗадолж").Attribute("ДеятПринДох"), Is.EqualTo("2"));
+                Assert.That((string)receivables.Element("УвелЗадолж").Attribute("Итого"), Is.EqualTo("23"));
+                Assert.That((string)receivables.Element("ЧистУвелЗадВс").Attribute("Итого"), Is.EqualTo("7"));
             }
         }
 
