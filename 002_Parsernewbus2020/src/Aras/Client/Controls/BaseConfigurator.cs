@@ -127,9 +127,12 @@ namespace Aras.Client.Controls
                 {
                     foreach (string item in rule.Expression.Split(" ".ToCharArray()))
                     {
-                        // The first and last characters are cut from each item, which throws when
-                        // the item is shorter than two characters. Splitting on a double space
-                        // produces an empty item and triggers that.
+                        // The first and last characters are cut from each item. Items shorter than
+                        // two characters, such as the empty item from a double space, are skipped.
+                        if (item.Length < 2)
+                        {
+                            continue;
+                        }
                         string strippedItem = item.Substring(1, item.Length - 2);
 
                         if (bicycleregex.IsMatch(item))
