@@ -121,6 +121,10 @@ namespace Aras.Tests
             var grammar = Grammar(Nonterminal("A", "[NUM]") + Nonterminal("B", "[NUM]"), "NUM", "A");
             var analyzer = new BaseSyntaxAnalyzerFactory().CreateInstance(lexer, grammar, false, typeof(Recorder), false);
             Assert.Throws<PluralReduceException>(() => analyzer.Parse(analyzer.CreateOnReduceDispatcher(), "1"));
+            // A longer rule that can reduce as well is taken, whichever rules come before it.
+            grammar = Grammar(Nonterminal("A", "[NUM]") + Nonterminal("B", "[NUM]") + Nonterminal("C", "[PLUS] [NUM]"), "NUM PLUS", "C");
+            analyzer = new BaseSyntaxAnalyzerFactory().CreateInstance(lexer, grammar, false, typeof(Recorder), false);
+            Assert.That(analyzer.Parse(analyzer.CreateOnReduceDispatcher(), "+ 1"), Is.True);
         }
     }
 }

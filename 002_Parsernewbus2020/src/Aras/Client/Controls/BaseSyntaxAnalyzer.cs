@@ -444,17 +444,23 @@ namespace Aras.Client.Controls
         {
             int maxCount = -1;
             Rule maxRule = null;
+            bool plural = false;
             foreach (Rule item in reducedRuleList)
             {
                 if (item.Chain.Count > maxCount)
                 {
                     maxCount = item.Chain.Count;
                     maxRule = item;
+                    plural = false;
                 }
                 else if (item.Chain.Count == maxCount)
                 {
-                    throw new PluralReduceException("MultiReduce");
+                    plural = true;
                 }
+            }
+            if (plural)
+            {
+                throw new PluralReduceException("MultiReduce");
             }
             return maxRule;
         }
