@@ -84,10 +84,9 @@ namespace Lexical
                 current = this.wholeSource[index];
                 ++index;
                 if (current == '\n') {
-                    // A newline advances the line count and sets the column to 1. The first
-                    // character after it then gets column 2, while the very first line starts at
-                    // column 1.
-                    logicalPos = 1;
+                    // A newline advances the line count and resets the column to 0. The first
+                    // character after it then gets column 1, as on the very first line.
+                    logicalPos = 0;
                     ++logicalLine;
                 }
                 else {
@@ -179,9 +178,26 @@ namespace Lexical
             return span.ToString() + " " + code.ToString() + " " + image;
         }
         public string ToJSON() {
-            // Only an image that is exactly one backslash gets escaped; other special characters
-            // are written as they are.
-            return $"{{\"image\":\"{(image == "\\" ? "\\\\" : image)}\"," + $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
+            // The image is escaped so that special characters give valid JSON.
+            return $"{{\"image\":\"{EscapeJson(image)}\"," + $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
+        }
+        private static string EscapeJson(string s) {
+            if (s == null) return "";
+            var sb = new System.Text.StringBuilder();
+            foreach (char ch in s) {
+                switch (ch) {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (ch < ' ') sb.Append("\\u" + ((int)ch).ToString("x4"));
+                        else sb.Append(ch);
+                        break;
+                }
+            }
+            return sb.ToString();
         }
         public System.Xml.Linq.XElement ToXML(bool isOp = false)
         {
