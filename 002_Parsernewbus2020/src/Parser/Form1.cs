@@ -142,6 +142,16 @@ namespace Parser
                             sw.Flush();
                             sw.Close();
                         }
+                        catch (IOException ex)
+                        {
+                            reader.Close();
+                            counter = 1;
+                            var fs1 = new FileStream(textBox1.Text + "Parse.log", FileMode.Append, FileAccess.Write);
+                            var sw = new StreamWriter(fs1);
+                            sw.WriteLine(file.FullName + ": Error_Ex: " + ex.Message);
+                            sw.Flush();
+                            sw.Close();
+                        }
 
                         var fs2 = new FileStream(textBox1.Text + "Parse.log", FileMode.Append, FileAccess.Write);
                         var sw2 = new StreamWriter(fs2);
@@ -389,6 +399,16 @@ namespace Parser
                     vreader.Close();
                 }
                 catch (XmlException ex)
+                {
+                    vreader.Close();
+                    counter = 1;
+                    FileStream fs2 = new FileStream(textBox2.Text.Substring(0, textBox2.Text.LastIndexOf(@"\") + 1) + "Parse.log", FileMode.Append, FileAccess.Write);
+                    StreamWriter sw2 = new StreamWriter(fs2);
+                    sw2.WriteLine("Error generated from " + label_file.Text + ": Error_Exception: " + ex.Message);
+                    sw2.Flush();
+                    sw2.Close();
+                }
+                catch (IOException ex)
                 {
                     vreader.Close();
                     counter = 1;
