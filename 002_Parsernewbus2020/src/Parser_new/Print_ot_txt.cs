@@ -418,8 +418,8 @@ namespace Parser_new
                     // Print1 runs. In the constructor this can only happen in LoadData1.
                     string template_path = this.new_args[0].ToString().Trim();
                     // The date part of the name follows the current culture's short date format,
-                    // as in Print.
-                    string file_name = this.new_args[3].ToString().Trim() + this.new_args[4].ToString().Trim() + "_" + DateTime.Now.ToShortDateString() + ".xlsx";
+                    // with any slash turned into a dot so it stays a plain file name.
+                    string file_name = this.new_args[3].ToString().Trim() + this.new_args[4].ToString().Trim() + "_" + DateTime.Now.ToShortDateString().Replace("/", ".") + ".xlsx";
                     DateTime date = new DateTime();
                     // A backslash in the date is turned into a dot before parsing. On failure
                     // processing goes on with the default date after the message.
