@@ -53,8 +53,8 @@ namespace Parser_new
                             int year = Convert.ToInt32(args[7].ToString().Trim());
 
                             // The year ranges below overlap rather than form an if/else chain. A
-                            // year before 2019 passes both this test and the "< 2021" test, so
-                            // both generator sets run for it. A year of 2022 or later runs the ">=
+                            // year before 2019 runs only this generator set. A year of 2022 or
+                            // later runs the ">=
                             // 2022" block, and from 2023 on it also runs the ">= 2023" block.
                             if (year < 2019)
                             {
@@ -112,10 +112,9 @@ namespace Parser_new
                                     }
                             }
 
-                            // Every year before 2021 reaches this block, including years already
-                            // handled by the block above. Only the 2020-suffixed classes are used
+                            // Years 2019 and 2020 reach this block. Only the 2020-suffixed classes are used
                             // here, except for 127, which keeps the older class.
-                            if (year < 2021)
+                            if (year >= 2019 && year < 2021)
                             {
                                 f121_2020 bus121 = new f121_2020();
                                 if (bus121.LoadData(args)) if (bus121.data121.Rows.Count != 0)

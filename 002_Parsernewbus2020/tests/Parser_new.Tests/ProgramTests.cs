@@ -48,6 +48,9 @@ namespace Parser_new.Tests
             Assert.That(Main("bus", dir + "out", Inn, "y", "", "12", dir, "2021"),
                 Is.EqualTo(new[] { "В папке " + dir + "out созданы отчеты:\nannualBalanceF0503121_№.xml\n" }));
             Assert.That(File.ReadAllText(dir + "out/annualBalanceF0503121_№.xml"), Does.Contain("<total>11</total>"));
+            // A year before 2019 runs only the earlier reports, so each file is named once.
+            Assert.That(Main("bus", dir + "out", Inn, "y", "", "12", dir, "2018"),
+                Is.EqualTo(new[] { "В папке " + dir + "out созданы отчеты:\nannualBalanceF0503121_№.xml\n" }));
         }
 
         [Test]
