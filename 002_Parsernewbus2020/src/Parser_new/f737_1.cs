@@ -29,8 +29,8 @@ namespace Parser_new
         /// <summary>
         /// Argument layout used: args[2] is the INN, args[5] is the month number, and args[6] is
         /// the folder of the .dbf files. That folder string is joined directly to file names, so it
-        /// must end with a path separator. True is returned even after an exception shown in the
-        /// catch; false is returned only when a required table is missing or k_737 has no rows.
+        /// must end with a path separator. False is returned after an exception shown in the
+        /// catch, when a required table is missing, or when k_737 has no rows.
         /// </summary>
         public bool LoadData(string[] args)
         {
@@ -95,16 +95,17 @@ namespace Parser_new
                         cmd.Parameters.AddWithValue("plat_mark", "БД");
                         dtem.Load(cmd.ExecuteReader());
                         // Bail out when there are no rows for this month, so no empty report is
-                        // written. This pre-check excludes "БД" while the main query does not.
+                        // written. This pre-check excludes "БД", as the main query does.
                         if (dtem.Rows.Count == 0)
                             return false;
                         // Column positions in this SELECT are relied on by index everywhere below:
                         // 0 name, 1 org_id, 2 str_num, 3 str_kod, 4 to 10 the c4 to c10 amounts,
                         // 11 calc_mark, 12 rasdel (section 1 to 4). Reordering or adding columns
                         // shifts every ItemArray index in this class.
-                        cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{3}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=?) and (a.str_num!=951 or (a.str_num==951 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0))) and (a.str_num!=200 or (a.str_num==200 and empty(a.str_kod)))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[6].ToString().Trim() + "templ737.dbf");
+                        cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{3}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=? and plat_mark#?) and (a.str_num!=951 or (a.str_num==951 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0))) and (a.str_num!=200 or (a.str_num==200 and empty(a.str_kod)))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[6].ToString().Trim() + "templ737.dbf");
                         cmd.Parameters.Clear();
                         cmd.Parameters.AddWithValue("inn", args[2].ToString().Trim());
+                        cmd.Parameters.AddWithValue("plat_mark", "БД");
                         data.Load(cmd.ExecuteReader());
                     }
                     else
@@ -116,6 +117,7 @@ namespace Parser_new
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
