@@ -89,9 +89,10 @@ namespace Parser_new
                         // Lines 951 and 200 are dropped when c4 through c8 are all zero. Lines 200
                         // and 951 are compared as numbers here, while later code compares them as
                         // strings.
-                        objCmdSelect.CommandText = String.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{3}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=?) and (a.str_num!=951 or (a.str_num==951 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0))) and (a.str_num!=200 or (a.str_num==200 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0)))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[6].ToString().Trim() + "templ737.dbf");
+                        objCmdSelect.CommandText = String.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{3}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=? and plat_mark#?) and (a.str_num!=951 or (a.str_num==951 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0))) and (a.str_num!=200 or (a.str_num==200 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0)))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[6].ToString().Trim() + "templ737.dbf");
                         objCmdSelect.Parameters.Clear();
                         objCmdSelect.Parameters.AddWithValue("inn", args[2].ToString().Trim());
+                        objCmdSelect.Parameters.AddWithValue("plat_mark", "БД");
                         data.Load(objCmdSelect.ExecuteReader());
                         objCmdSelect.Parameters.Clear();
                     }
@@ -103,6 +104,7 @@ namespace Parser_new
                 catch (Exception ex)
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
