@@ -232,6 +232,7 @@ namespace Parser_new
                 catch (Exception w)
                 {
                     MessageBox.Show(w.Message);
+                    return false;
                 }
             }
             return true;
@@ -722,6 +723,7 @@ namespace Parser_new
                             if (kr_name != data721.Rows[i]["kr1_name"].ToString().Trim())
                             {
                                 kr_name = data721.Rows[i]["kr1_name"].ToString().Trim();
+                                kr1_name = "";
                                 if (result0.GetMember(kr_name).Length != 0)
                                 {
                                     if (result0.GetMember(kr_name)[0].MemberType == MemberTypes.Property)
