@@ -183,9 +183,10 @@ namespace Parser_new
                 }
                 catch (Exception ex)
                 {
-                    // The exception is only shown. Execution falls through to return true, and the
-                    // tables keep whatever was loaded before the failure.
+                    // The exception is shown and the method returns false. The tables keep
+                    // whatever was loaded before the failure.
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
