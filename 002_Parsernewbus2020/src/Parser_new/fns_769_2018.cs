@@ -151,8 +151,9 @@ namespace Parser_new
                 }
                 catch (Exception ex)
                 {
-                    // Errors are only shown. Execution continues to the return below.
+                    // Errors are shown and the method returns false.
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
@@ -272,8 +273,8 @@ namespace Parser_new
         }
 
         /// <summary>
-        /// Builds the per-account breakdown. Returns null when no section-3 rows exist, or whatever
-        /// was built before an exception.
+        /// Builds the per-account breakdown. Returns null when no section-3 rows exist. An
+        /// exception is shown and passed on to the caller.
         /// </summary>
         private Parser_new_769_2018.ФайлДокументСвЗадолжУчрСвЗадолж data_1()
         {
@@ -447,8 +448,7 @@ namespace Parser_new
                                 // (17 chars), the one-digit funding code, then kod from position 1
                                 // (8 chars). kodbk must be at least 20 characters and kod at least
                                 // 9 after trimming, otherwise Substring throws. The catch below
-                                // then shows the message, and whatever has been built so far is
-                                // returned.
+                                // then shows the message and passes the exception on.
                                 svzadolz.ИтогоСчетБУ[j3].ЗадолжСч[kch6].НомСчетБУч = data1.Rows[i].ItemArray[2].ToString().Trim().Substring(3, 17) + plat_id + data1.Rows[i].ItemArray[3].ToString().Trim().Substring(1, 8);
                                 svzadolz.ИтогоСчетБУ[j3].ЗадолжСч[kch6].ЗадКонАнВсегоSpecified = true;
                                 svzadolz.ИтогоСчетБУ[j3].ЗадолжСч[kch6].ЗадКонАнДлгSpecified = true;
@@ -489,6 +489,7 @@ namespace Parser_new
             catch(Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
             return svzadolz;
         }
@@ -584,6 +585,7 @@ namespace Parser_new
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
             return prsch;
         }
