@@ -137,6 +137,7 @@ namespace Parser_new
                 }catch(Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
 
