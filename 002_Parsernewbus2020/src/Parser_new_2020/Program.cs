@@ -30,8 +30,8 @@ namespace Parser_new_2020
         /// </summary>
         public bool LoadData(string[] args)
         {
-            // Returns true when args is null and also after any caught exception, so a true result
-            // does not guarantee that data121 was filled.
+            // Returns true when args is null, so a true result does not guarantee that data121 was
+            // filled.
             if (args != null)
             {
                 try
@@ -123,7 +123,7 @@ namespace Parser_new_2020
                     conn.Close();
                 }
                 catch (Exception ex)
-                { MessageBox.Show(ex.Message); }
+                { MessageBox.Show(ex.Message); return false; }
 
             }
 
