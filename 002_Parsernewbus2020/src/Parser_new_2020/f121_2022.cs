@@ -17,8 +17,8 @@ namespace Parser_new_2020
 
         /// <summary>
         /// Reads report rows from the VFP tables into data121 and sets inn. It returns false when a
-        /// required table is missing or the period has no rows. Exceptions are only shown in a
-        /// message box, and then true is returned, as it also is when args is null.
+        /// required table is missing or the period has no rows. Exceptions are shown in a
+        /// message box, and then false is returned. True is returned when args is null.
         /// </summary>
         public bool LoadData(string[] args)
         {
@@ -102,6 +102,7 @@ namespace Parser_new_2020
                 catch (Exception exc)
                 {
                     MessageBox.Show(exc.Message);
+                    return false;
                 }
             }
             return true;
