@@ -145,9 +145,10 @@ namespace Parser_new_2020
                 }
                 catch (Exception e)
                 {
-                    // On an exception the message is shown but the method still returns true, and
-                    // the connection is left open.
+                    // On an exception the message is shown and the method returns false; the
+                    // connection is left open.
                     MessageBox.Show(e.Message);
+                    return false;
                 }
             }
 
@@ -556,7 +557,7 @@ namespace Parser_new_2020
                     {
                         subitem = subitems(t_ras.Rows[i]);
 
-                        if (subitem.budgetClassificationCode.Trim() == string.Empty)
+                        if (subitem.budgetClassificationCode != null && subitem.budgetClassificationCode.Trim() == string.Empty)
                             subitem.budgetClassificationCode = null;
 
                         // This is not padded, unlike Income, because cnt starts at 201 and already
@@ -606,6 +607,7 @@ namespace Parser_new_2020
             {
 
                 item = items(t_ist.Rows[0]);
+                itemList.Add(item);
 
                 for (int i = 1; i < t_ist.Rows.Count; i++)
                 {
@@ -651,7 +653,8 @@ namespace Parser_new_2020
 
                                 subitemList.Clear();
 
-                                itemList.Add(item);
+                                if (!itemList.Contains(item))
+                                    itemList.Add(item);
 
                                 item = new reportItemF0503127TopLevelType();
                                 item = items(t_ist.Rows[i]);
@@ -677,12 +680,13 @@ namespace Parser_new_2020
                 }
 
 
-                // The last open item, normally 820, is flushed here. If no 810/820 was seen, this
-                // re-adds whatever item was built last, which may already be in the list.
+                // The last open item, normally 820, is flushed here. An item that is already in
+                // the list is not added again.
                 item.reportSubItem = subitemList.ToArray();
                 subitemList.Clear();
 
-                itemList.Add(item);
+                if (!itemList.Contains(item))
+                    itemList.Add(item);
             }
 
 
