@@ -140,6 +140,7 @@ namespace Parser_new_2020
                 catch (Exception err)
                 {
                     MessageBox.Show(err.Message);
+                    return false;
                 }
             }
 
@@ -504,7 +505,7 @@ namespace Parser_new_2020
                     if (!Convert.ToBoolean(t_ras.Rows[r].ItemArray[11])) // особые строки
                     {
                         blw = subitems(t_ras.Rows[r]);
-                        if (blw.budgetClassificationCode.Trim() == string.Empty) blw.budgetClassificationCode = null;
+                        if (string.IsNullOrWhiteSpace(blw.budgetClassificationCode)) blw.budgetClassificationCode = null;
                         blw.lineCode = c.ToString();
                         low.Add(blw);
                         c++;
@@ -533,9 +534,10 @@ namespace Parser_new_2020
 
             if (t_ist.Rows.Count > 0)
             {
-                // The first row is kept only as a placeholder. Rows whose line does not start with
-                // 8 and whose calc_mark is false become top-level items on their own.
+                // The first row is the total. Rows whose line does not start with 8 and whose
+                // calc_mark is false become top-level items on their own.
                 tml = items(t_ist.Rows[0]);
+                top.Add(tml);
 
                 for (int r = 1; r < t_ist.Rows.Count; r++)
                 {
@@ -566,7 +568,8 @@ namespace Parser_new_2020
                             {
                                 tml.reportSubItem = low.ToArray();
                                 low.Clear();
-                                top.Add(tml);
+                                if (!top.Contains(tml))
+                                    top.Add(tml);
 
                                 tml = new Parser_new_bus2023.reportItemF0503127TopLevelType();
                                 tml = items(t_ist.Rows[r]);
@@ -582,12 +585,12 @@ namespace Parser_new_2020
                     
                 }
 
-                // Closes the last open group, normally 820. When no 8xx group was opened, this
-                // adds the last top-level item a second time, or the first row when it was the
-                // only one.
+                // Closes the last open group, normally 820. An item that is already in the list is
+                // not added again.
                 tml.reportSubItem = low.ToArray();
                 low.Clear();
-                top.Add(tml);
+                if (!top.Contains(tml))
+                    top.Add(tml);
             }
 
             annualBalanceF0503127.body.position.fundingSources = top.ToArray();
