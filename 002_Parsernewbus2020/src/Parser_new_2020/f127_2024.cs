@@ -191,6 +191,7 @@ namespace Parser_new_2020
                 catch (Exception e2)
                 {
                     MessageBox.Show(e2.Message);
+                    return false;
                 }
             }
             // A null args array also returns true, with empty tables.
@@ -556,6 +557,7 @@ namespace Parser_new_2020
             if (t_ist.Rows.Count > 0)
             {
                 reportItem = items(t_ist.Rows[0]);
+                FundingSourcesList.Add(reportItem);
                 for (int i = 1; i < t_ist.Rows.Count; i++)
                 {
                     // A funding row becomes its own top-level item only when calc_mark is false
@@ -595,7 +597,8 @@ namespace Parser_new_2020
                             // picks up 821 and 822.
                             reportItem.reportSubItem = reportSubItemList.ToArray();
                             reportSubItemList.Clear();
-                            FundingSourcesList.Add(reportItem);
+                            if (!FundingSourcesList.Contains(reportItem))
+                                FundingSourcesList.Add(reportItem);
 
                             reportItem = new reportItemF0503127TopLevelType();
                             reportItem = items(t_ist.Rows[i]);
@@ -613,12 +616,12 @@ namespace Parser_new_2020
                         }
                     }
                 }
-                // Closes whatever group is still open, normally 820. If no 810 or 820 row
-                // appeared, this adds the last item built again (the first row, or the last item
-                // added inside the loop) with any collected sub-items attached.
+                // Closes whatever group is still open, normally 820. An item that is already in
+                // the list (the first row, or an item added inside the loop) is not added again.
                 reportItem.reportSubItem = reportSubItemList.ToArray();
                 reportSubItemList.Clear();
-                FundingSourcesList.Add(reportItem);
+                if (!FundingSourcesList.Contains(reportItem))
+                    FundingSourcesList.Add(reportItem);
             }
             annualBalanceF0503127.body.position.fundingSources = FundingSourcesList.ToArray();
         }
