@@ -116,9 +116,9 @@ namespace Parser_new_2020
                 }
                 catch (Exception ex)
                 {
-                    // Errors are only shown to the user. The method still returns true, so FastXml
-                    // runs on whatever was loaded before the failure.
+                    // Errors are shown to the user and the load is reported as failed.
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
@@ -545,6 +545,8 @@ namespace Parser_new_2020
 
             for (int i = 0; i < spr130.Rows.Count; i++)
             {
+                if (spr130.Rows[i].ItemArray[1].ToString().Trim() == string.Empty)
+                    continue;
                 if (spr130.Rows[i].ItemArray[1].ToString().Substring(spr130.Rows[i].ItemArray[1].ToString().Length - 1, 1) != "0")
                     subItems.Add(CreateReferenceReportSubItem(i));
                 else
