@@ -138,6 +138,7 @@ namespace Parser_new_2020
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                return false;
             }
             return true;
         }
@@ -589,6 +590,8 @@ namespace Parser_new_2020
             // query.
             for (int i = 0; i < spr130.Rows.Count; i++)
             {
+                if (spr130.Rows[i].ItemArray[(int)Parser_new_Col_130_spr.str_num].ToString().Trim() == string.Empty)
+                    continue;
                 if (spr130.Rows[i].ItemArray[(int)Parser_new_Col_130_spr.str_num].ToString().Substring(spr130.Rows[i].ItemArray[(int)Parser_new_Col_130_spr.str_num].ToString().Length - 1, 1) != "0")
                     ReportSubItemList.Add(CreateReferenceReportSubItem(i));
                 else
