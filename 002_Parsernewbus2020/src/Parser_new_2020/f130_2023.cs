@@ -124,6 +124,7 @@ namespace Parser_new_2020
                 catch (Exception e)
                 {
                     MessageBox.Show(e.Message);
+                    return false;
                 }
 
             }
@@ -592,6 +593,8 @@ namespace Parser_new_2020
             {
                 // Reference rows come from spr130 in the order the join returns them. They are
                 // grouped with the same last-digit rule as the main sections.
+                if (this.spr130.Rows[index].ItemArray[1].ToString().Trim() == string.Empty)
+                    continue;
                 if (!(this.spr130.Rows[index].ItemArray[1].ToString().Substring(this.spr130.Rows[index].ItemArray[1].ToString().Length - 1, 1) != "0"))
                 {
                     if (subItemList.Count != 0)
