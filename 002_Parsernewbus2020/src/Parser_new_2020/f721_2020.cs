@@ -32,9 +32,8 @@ namespace Parser_new_2020
         {
             if (args != null)
             {
-                // Any exception is only shown in a message box and the method still returns true,
-                // so callers cannot tell a failed load from a good one; data721 may then be empty
-                // or partly filled.
+                // Any exception is shown in a message box and the method returns false, so no
+                // report is built from an empty or partly filled data721.
                 try
                 {
                     string connStr = "Provider=VFPOLEDB.1;Data Source={DataSource}";
@@ -90,7 +89,7 @@ namespace Parser_new_2020
                         // str_num, 4 to 7 are c4 to c7. Rows with str_num 999 are excluded. Row
                         // order is whatever the join returns, and the grouping methods rely on
                         // each header row preceding its detail rows.
-                        cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,b.str_num,b.str_kod,c4,c5,c6,c7,b.calc_mark FROM '{0}' as a left join '{1}' as b on (a.str_num1=b.str_num1) where month_n={2} and org_id={3} and a.str_num # 999",
+                        cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,b.str_num,b.str_kod,c4,c5,c6,c7,b.calc_mark FROM '{0}' as a inner join '{1}' as b on (a.str_num1=b.str_num1) where month_n={2} and org_id={3} and a.str_num # 999",
                        args[6].ToString().Trim() + "k_721.dbf", args[6].ToString().Trim() + "templ721.dbf", Convert.ToInt32(args[5]), org_id);
                         data721.Load(cmd.ExecuteReader());
                     }
@@ -101,6 +100,7 @@ namespace Parser_new_2020
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
@@ -198,8 +198,8 @@ namespace Parser_new_2020
             {
                 if (Convert.ToInt32(data721.Rows[x].ItemArray[2]) < 150)
                 {
-                    // calc_mark is cast directly to Boolean, so a DBNull value, which the left
-                    // join gives when no template row matches, throws InvalidCastException.
+                    // calc_mark is cast directly to Boolean, so a DBNull value throws
+                    // InvalidCastException.
                     if (!(Boolean)data721.Rows[x]["calc_mark"])
                     {
                         if ((Convert.ToDouble(data721.Rows[x]["c4"]) != 0) || (Convert.ToDouble(data721.Rows[x]["c5"]) != 0) || (Convert.ToDouble(data721.Rows[x]["c6"]) != 0) || (Convert.ToDouble(data721.Rows[x]["c7"]) != 0))
