@@ -15,7 +15,7 @@ namespace Parser_new_2020
         public DataTable data721 = new DataTable();
         /// <summary>
         /// Returns false when a required table file is missing or the month has no data. A caught
-        /// exception is shown to the user, and true is still returned.
+        /// exception is shown to the user, and false is returned.
         /// </summary>
         public bool LoadData(string[] args)
         {
@@ -82,7 +82,7 @@ namespace Parser_new_2020
                         // The column order here fixes the ItemArray indices used below. 0 is
                         // k_name, 2 is str_num, and 4 to 7 hold the four amounts. In Visual FoxPro
                         // SQL, # means not-equal, so rows numbered 999 are excluded.
-                        myCommand.CommandText = string.Format("SELECT b.k_name,a.org_id,b.str_num,b.str_kod,c4,c5,c6,c7,b.calc_mark FROM '{0}' as a left join '{1}' as b on (a.str_num=b.str_num) where month_n={2} and org_id={3} and a.str_num # 999",
+                        myCommand.CommandText = string.Format("SELECT b.k_name,a.org_id,b.str_num,b.str_kod,c4,c5,c6,c7,b.calc_mark FROM '{0}' as a left join '{1}' as b on (a.str_num=b.str_num) where month_n={2} and org_id={3} and a.str_num # 999 order by a.str_num",
                                                               args[6].ToString().Trim() + "k_721.dbf", args[6].ToString().Trim() + "templ721.dbf", Convert.ToInt32(args[5]), id);
                         data721.Load(myCommand.ExecuteReader());
                     }
@@ -94,6 +94,7 @@ namespace Parser_new_2020
                 {
                     // The connection is not closed on this path.
                     MessageBox.Show(err.Message);
+                    return false;
                 }
             }
             return true;
@@ -406,16 +407,16 @@ namespace Parser_new_2020
             i.lineCode = dataRow.ItemArray[2].ToString().Trim().PadLeft(3, '0'); ;
             // analyticCode keeps a three-character code and turns X or * into 0, so "1X0" becomes
             // "100". Any other length, for example "10", gives "000".
-            if (dataRow.ItemArray[2].ToString().Trim() != string.Empty)
+            if (dataRow.ItemArray[3].ToString().Trim() != string.Empty)
             {
-                if(dataRow.ItemArray[2].ToString().Trim().Length == 3)
+                if(dataRow.ItemArray[3].ToString().Trim().Length == 3)
                 {
-                    if (dataRow.ItemArray[2].ToString().IndexOf("X") >= 0)
-                        i.analyticCode = dataRow.ItemArray[2].ToString().Trim().Replace("X", "0");
-                    else if (dataRow.ItemArray[2].ToString().IndexOf("*") >= 0)
-                        i.analyticCode = dataRow.ItemArray[2].ToString().Trim().Replace("*", "0");
+                    if (dataRow.ItemArray[3].ToString().IndexOf("X") >= 0)
+                        i.analyticCode = dataRow.ItemArray[3].ToString().Trim().Replace("X", "0");
+                    else if (dataRow.ItemArray[3].ToString().IndexOf("*") >= 0)
+                        i.analyticCode = dataRow.ItemArray[3].ToString().Trim().Replace("*", "0");
                     else
-                        i.analyticCode = dataRow.ItemArray[2].ToString().Trim();
+                        i.analyticCode = dataRow.ItemArray[3].ToString().Trim();
                 }
                 else
                     i.analyticCode = "000";
@@ -461,7 +462,7 @@ namespace Parser_new_2020
             i.name = dataRow.ItemArray[0].ToString().Trim();
             if ((bool)dataRow["calc_mark"])
             {
-                i.lineCode = dataRow.ItemArray[1].ToString().Trim().PadLeft(3, '0');
+                i.lineCode = dataRow.ItemArray[2].ToString().Trim().PadLeft(3, '0');
             }
             else
             {
@@ -469,7 +470,7 @@ namespace Parser_new_2020
                 // rows get a lineCode. Otherwise it stays null and the element is omitted.
                 if (((int)dataRow["str_num"] > 300 && (int)dataRow["str_num"] > 360) || (int)dataRow["str_num"] > 370)
                 {
-                    i.lineCode = dataRow.ItemArray[1].ToString().Trim().PadLeft(3, '0');
+                    i.lineCode = dataRow.ItemArray[2].ToString().Trim().PadLeft(3, '0');
                 }
                 else
                 {
