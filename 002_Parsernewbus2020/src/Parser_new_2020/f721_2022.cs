@@ -115,6 +115,7 @@ namespace Parser_new_2020
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
