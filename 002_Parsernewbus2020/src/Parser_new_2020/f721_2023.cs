@@ -92,9 +92,10 @@ namespace Parser_new_2020
                 }
                 catch (Exception Ex)
                 {
-                    // After an exception the message is shown and the method still returns true. A
-                    // null args also returns true.
+                    // After an exception the message is shown and the method returns false. A
+                    // null args returns true.
                     MessageBox.Show(Ex.Message);
+                    return false;
                 }
             }
             return true;
@@ -290,15 +291,16 @@ namespace Parser_new_2020
                     }
                 }
                 // Lines 300 to 309 are each written as their own top item. This also closes the
-                // open expense group, but only when that group has sub-items.
+                // open expense group.
                 if (Convert.ToInt32(data721.Rows[i].ItemArray[2]) >= 300 && Convert.ToInt32(data721.Rows[i].ItemArray[2]) < 310)
                 {
                     if (reportSubItem_mas.Count != 0)
                     {
                         expense.reportSubItem = reportSubItem_mas.ToArray();
                         reportSubItem_mas.Clear();
-                        expense_mas.Add(expense);
                     }
+                    if (expense != null && !expense_mas.Contains(expense))
+                        expense_mas.Add(expense);
                     expense = CreateReportItem(i);
                     expense_mas.Add(expense);
                 }
