@@ -39,7 +39,7 @@ namespace Parser_new_2020
         /// It reads args[2] as the INN, args[5] as the month number and args[6] as the data folder.
         /// File names are appended straight to args[6], so the folder must end with a path
         /// separator. It returns false when a required table is missing or the month has no rows.
-        /// An exception only shows a message, and the method still returns true.
+        /// An exception shows a message, and the method then returns false.
         /// </summary>
         public bool LoadData(string[] args)
         {
@@ -150,6 +150,7 @@ namespace Parser_new_2020
                 catch (Exception e)
                 {
                     MessageBox.Show(e.Message);
+                    return false;
                 }
             }
             return true;
