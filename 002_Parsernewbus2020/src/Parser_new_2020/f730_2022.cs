@@ -115,6 +115,7 @@ namespace Parser_new_2020
                 catch (Exception e)
                 {
                     MessageBox.Show(e.Message);
+                    return false;
                 }
             }
             return true;
