@@ -151,8 +151,9 @@ namespace Parser_new_2020
                 }
                 catch (Exception exp)
                 {
-                    // After the message is shown, execution continues to the return true below.
+                    // After the message is shown, the method returns false.
                     MessageBox.Show(exp.Message);
+                    return false;
                 }
             }
 
