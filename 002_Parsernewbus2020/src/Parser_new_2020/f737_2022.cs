@@ -99,9 +99,9 @@ namespace Parser_new_2020
                                 // nonzero value and the template row is not calculated or has an
                                 // empty analytic code.
                                 if (year < 2021)
-                                    cmd1.CommandText = String.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=?)  and (a.str_num!=200 or (a.str_num==200 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf");
+                                    cmd1.CommandText = String.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=? and plat_mark#'{5}')  and (a.str_num!=200 or (a.str_num==200 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf", "БД");
                                 else
-                                    cmd1.CommandText = String.Format("SELECT b.k_name,a.org_id,a.str_numa as str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=?)  and (a.str_numa!='200' or (a.str_numa=='200' and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf");
+                                    cmd1.CommandText = String.Format("SELECT b.k_name,a.org_id,a.str_numa as str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=? and plat_mark#'{5}')  and (a.str_numa!='200' or (a.str_numa=='200' and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf", "БД");
                                 // The column order of this select is relied on by index everywhere
                                 // below: 0 k_name, 1 org_id, 2 str_num, 3 str_kod, 4..10 c4..c10,
                                 // 11 calc_mark, 12 rasdel.
@@ -115,6 +115,7 @@ namespace Parser_new_2020
                         catch (Exception exeption)
                         {
                             MessageBox.Show(exeption.Message);
+                            return false;
                         }
                 
             }
