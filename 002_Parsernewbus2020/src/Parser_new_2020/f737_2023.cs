@@ -71,10 +71,10 @@ namespace Parser_new_2020
                         if (_tmp.Rows.Count == 0) return false;
                         if(year<2021)
                         {
-                            _cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=?)  and (a.str_num!=200 or (a.str_num==200 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf");
+                            _cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,a.str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num and a.str_kod=b.str_kod) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=? and plat_mark#'{5}')  and (a.str_num!=200 or (a.str_num==200 and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf", "БД");
                         } else
                         {
-                            _cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,a.str_numa as str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=?)  and (a.str_numa!='200' or (a.str_numa=='200' and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf");
+                            _cmd.CommandText = string.Format("SELECT b.k_name,a.org_id,a.str_numa as str_num,a.str_kod,c4,c5,c6,c7,c8,c9,c10,b.calc_mark,b.rasdel FROM '{0}' as a left join '{4}' as b on (a.str_num=b.str_num) where month_n={1} and org_id in (SELECT id FROM '{2}' where inn=? and plat_mark#'{5}')  and (a.str_numa!='200' or (a.str_numa=='200' and (c4!=0.0 or c5!=0.0 or c6!=0.0 or c7!=0.0 or c8!=0.0) and (!b.calc_mark or empty(a.str_kod))))", args[6].ToString().Trim() + "k_737.dbf", Convert.ToInt32(args[5]), args[6].ToString().Trim() + "org.dbf", args[2].ToString().Trim(), args[6].ToString().Trim() + "templ737.dbf", "БД");
 
                         }
                         data.Load(_cmd.ExecuteReader());
@@ -86,6 +86,7 @@ namespace Parser_new_2020
                 catch (Exception exc)
                 {
                     MessageBox.Show(exc.Message);
+                    return false;
                 }
             }
             return true;
