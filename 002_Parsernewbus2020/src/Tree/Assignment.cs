@@ -88,7 +88,7 @@ public class Assignment : Statement
 
         // A real receiver accepts any numeric right side; otherwise the two type definitions must
         // match exactly.
-        if(left.type.isReal() && !right.type.isNumeric()) { result = false; }
+        if(left.type.isReal()) { if(!right.type.isNumeric()) result = false; }
         else {
             // This overwrites the validation results above, so only type compatibility decides the
             // outcome.
