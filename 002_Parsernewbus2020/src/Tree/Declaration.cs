@@ -368,7 +368,7 @@ public class FunctionSignature : Entity, Context
 
                 if (type is null)
                     Error.issue(t.span, "an error in parameter type");
-                if (type.name == null)
+                else if (type.name == null)
                     type = TypeDeclaration.createAnonymousTypeDecl(type.type, context);
                 var result = new VariableDeclaration(false, false, name, type, null, context);
                 if (name == null)
@@ -400,7 +400,9 @@ public class FunctionSignature : Entity, Context
         {
             s.forget();
             tmp.returnType = TypeDefinition.parse(s, context);
-            if (tmp.returnType.name == null)
+            if (tmp.returnType is null)
+                Error.issue(t.span, "an error in return type");
+            else if (tmp.returnType.name == null)
                 tmp.returnType = TypeDeclaration.createAnonymousTypeDecl(tmp.returnType.type, context);
         }
         return tmp;
@@ -546,7 +548,7 @@ public class FunctionDeclaration : Declaration, Context
 
             // When a forward declaration exists the body is attached to that earlier object, so
             // references made to it see the body.
-            if (tmp != null) func = tmp;
+            if (tmp != null) { tmp.signature = signature; func = tmp; }
             // The body's locals start after the parameters: with 3 parameters the offset passed is
             // 2, so the first local gets 3.
             func.functionBody = FunctionBody.parse(s, func, signature.parameters.Count - 1);
@@ -647,5 +649,5 @@ public class FunctionDeclaration : Declaration, Context
         new XElement("FunctionDeclaration",
             name.ToXML(false),
             signature.ToXML(),
-            functionBody.ToXML()).AddSpan(span);
+            functionBody?.ToXML()).AddSpan(span);
 }
