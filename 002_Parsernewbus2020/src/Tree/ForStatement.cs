@@ -225,10 +225,10 @@ public class ForStatement : Statement, Context
 
     override public string ToJSON() {
         return $"{{\"entity\":\"ForStatement\"," + 
-               $"\"id\":{(!declarations[0].name.image.StartsWith("#")? $"{{\"image\":\"{declarations[0].name.image}\"," +
+               $"\"id\":{(declarations.Count > 0 && !declarations[0].name.image.StartsWith("#")? $"{{\"image\":\"{declarations[0].name.image}\"," +
                                     $"\"span\":{declarations[0].name.span?.ToJSON() ?? "null"}}}" : "null")}," +
                $"\"reverse\":{(reverseSign ? "true" : "false")}," +
-               $"\"leftExpression\":{leftLimit.ToJSON()}," +
+               $"\"leftExpression\":{leftLimit?.ToJSON() ?? "null"}," +
                $"\"rightExpression\":{rightLimit?.ToJSON() ?? "null"}," +
                $"\"guard\":{guard?.ToJSON() ?? "null"}," +
                $"\"body\":{block.ToJSON()}," +
