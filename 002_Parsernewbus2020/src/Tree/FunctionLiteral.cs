@@ -22,15 +22,17 @@ public class FunctionLiteral : Primary
         // The parameter count is passed so that locals in the body are numbered after the
         // parameters.
         func.functionBody = FunctionBody.parse(s, sign, sign.parameters.Count);
-        func.span = new Span(begin.span, func.functionBody.span);
-        func.localsNumber += func.functionBody.localsNumber;
+        if(func.functionBody is null)
+            Error.issue(begin.span, "function body expected");
+        func.span = new Span(begin.span, func.functionBody?.span ?? begin.span);
+        func.localsNumber += func.functionBody?.localsNumber ?? 0;
         // An expression body needs an explicit return type because nothing else gives it one; a
         // block body with a return type must contain at least one return or yield.
         if(func.functionBody is FunctionExpression) {
             if(func.signature.returnType == null)
                 Error.issue(func.functionBody.span, "return type is not specified");
         }
-        else {
+        else if(func.functionBody is not null) {
             if(func.signature.returnType != null && func.returnCount == 0)
                 Error.issue(func.span, "no returns or yields in the function literal that returns a value");
         }
@@ -68,7 +70,7 @@ public class FunctionLiteral : Primary
     }
 
     override public XElement ToXML() {
-        XElement e = new XElement("FunctionLiteral", function.signature.ToXML(), function.functionBody.ToXML());
+        XElement e = new XElement("FunctionLiteral", function.signature.ToXML(), function.functionBody?.ToXML());
         e.AddSpan(span);
         return e;
     }
