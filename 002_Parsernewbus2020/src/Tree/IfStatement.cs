@@ -74,6 +74,14 @@ public class IfStatement : Statement
         // part is validated even after a failure.
         result = condition.validate(context);
         result &= thenPart.validate(context);
+        for(int i = 0; i < conditions.Count; i++) {
+            result &= conditions[i].validate(context);
+            result &= elsifParts[i].validate(context);
+            if(!conditions[i].type.isBool()) {
+                Error.issue(conditions[i].span, "'condition' in the if-statement should be of type 'bool'");
+                result = false;
+            }
+        }
         if(elsePart is not null) result &= elsePart.validate(context);
         // The type check runs after validate, which is expected to fill condition.type.
         if(!condition.type.isBool()) {
