@@ -65,7 +65,8 @@ namespace Tree
 
                         // The left operand's type is overwritten with boolean so the rest of the
                         // expression keeps type checking.
-                        e1.type = Program.boolean;
+                        if (e1 != null)
+                            e1.type = Program.boolean;
                         Service.Error.issue(t.span, "'in' operator is not implemented, sorry");
                         break;
                     default:
