@@ -265,7 +265,7 @@ namespace Tree
             return tmp;
         }
         public override string ToJSON() =>
-$"{{\"entity\":\"Literal\",\"literal\":\"{value.image}\",\"span\":{(span == null ? "null" : span.ToJSON())}}}";
+$"{{\"entity\":\"Literal\",\"literal\":\"{value.image.Replace("\\", "\\\\").Replace("\"", "\\\"")}\",\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         public override XElement ToXML()
         {
             var e = new XElement("Literal");
@@ -404,7 +404,9 @@ $"{{\"entity\":\"Literal\",\"literal\":\"{value.image}\",\"span\":{(span == null
         public DynamicArrayLiteral(Expression v, Expression s) : base() { value = v; size = s; }
         public override bool validate(Context context)
         {
-            // The size's type must be integer; the value is not validated here.
+            // Both parts are validated first; then the size's type must be integer.
+            bool b = value.validate(context) & size.validate(context);
+            if (!b || size.type == null) return false;
             if (!size.type!.isInt())
             {
                 Service.Error.issue(size.span, "the size of dynamic array literal should be Int");
@@ -694,6 +696,7 @@ $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         {
             if (array == null) return false;
             if (!array.validate(context)) return false;
+            if (array.type == null) return false;
             if (array.type.type is ArrayType)
                 type = (array.type.type as ArrayType)!.elementTypeDecl;
             else
@@ -722,16 +725,17 @@ $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
 
             tmp += array.report(sh + 4);
 
-            tmp += index.report(sh + 4);
+            if (index != null)
+                tmp += index.report(sh + 4);
             return tmp;
         }
         public override string ToJSON() => $"{{\"entity\":\"ArrayElement\"," +
             $"\"primary\":{array.ToJSON()}," +
-            $"\"index\":{index.ToJSON()}," +
+            $"\"index\":{(index == null ? "null" : index.ToJSON())}," +
             $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         public override XElement ToXML()
         {
-            var e = new XElement("ArrayElement", array.ToXML(), index.ToXML());
+            var e = new XElement("ArrayElement", array.ToXML(), index?.ToXML());
             e.AddSpan(span);
             return e;
         }
@@ -806,7 +810,8 @@ $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
                 b = b && e.validate(context);
             if (!b) return false;
 
-            var fp = (function.type!.type as FunctionType)!;
+            var fp = function.type?.type as FunctionType;
+            if (fp == null) return false;
             // Argument count must equal parameter count before types are compared one by one.
             if (fp.signature.parameters.Count != arguments.Count)
             {
@@ -820,7 +825,7 @@ $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
             foreach (Expression e in arguments)
                 if (e != null)
                 {
-                    b = e.validate(context);
+                    b &= e.validate(context);
                     k++;
                     if (!e.type!.type!.compare(fp.signature.parameters[k].type.type))
                     {
