@@ -42,10 +42,9 @@ public class TupleElement : Primary
                 int i = int.Parse(n.Key.Substring(1, 3));
                 if(num == i) {
                     e.index = i;
-                    // In the index branch the name is taken from position 3 on, while the name
-                    // branch compares from position 4, so the two branches store differently cut
-                    // strings in name.
-                    e.name = n.Key.Substring(3);
+                    // In the index branch the name is taken from position 4 on, as the name
+                    // branch compares it.
+                    e.name = n.Key.Substring(4);
                     e.type = n.Value;
                     found = true;
                     break;
@@ -60,9 +59,9 @@ public class TupleElement : Primary
             foreach(KeyValuePair<string, TypeDeclaration> n in type.tupleElements) {
                 if(name == n.Key.Substring(4)) {
                     e.index = int.Parse(n.Key.Substring(1, 3));
-                    // Here name receives the three index digits, not the element name, so report
-                    // and ToXML show the digits for an access by name.
-                    e.name = n.Key.Substring(1, 3);
+                    // Here name receives the element name, so report and ToXML show it for an
+                    // access by name.
+                    e.name = n.Key.Substring(4);
                     e.type = n.Value;
                     found = true;
                     break;
