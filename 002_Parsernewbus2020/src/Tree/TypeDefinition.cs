@@ -263,7 +263,7 @@ namespace Tree
         }
         public override string ToJSON() {
             return "{\"entity\":\"ArrayType\"," +
-                  $"\"elementType\":{elementTypeDecl.type.ToJSON()}," +
+                  $"\"elementType\":{(elementTypeDecl == null ? "null" : elementTypeDecl.type.ToJSON())}," +
                   $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         }
 
@@ -308,10 +308,10 @@ namespace Tree
                 TypeDeclaration decl;
                 string paramName;
 
-                // The first token is consumed before we know whether it is a field name or the
+                // An identifier first token is consumed before we know whether it is a field name or the
                 // type itself; in the second case it is handed to TypeDefinition.parse.
                 Token firstToken = s.get();
-                s.forget();
+                if (firstToken.code == TokenCode.Identifier) s.forget();
 
                 token = s.get();
                 if (token.code == TokenCode.Colon) {
@@ -321,7 +321,7 @@ namespace Tree
                     paramCounter += 1;
                 }
                 else {
-                    decl = TypeDefinition.parse(s, context, firstToken);
+                    decl = TypeDefinition.parse(s, context, firstToken.code == TokenCode.Identifier ? firstToken : null);
                     paramName = '$' + paramCounter.ToString("000");
                     paramCounter += 1;
                 }
@@ -414,7 +414,7 @@ namespace Tree
                 }
 
                 elemXml.Add(idXml);
-                elemXml.Add(element.Value.type?.ToXML());
+                elemXml.Add(element.Value?.type?.ToXML());
                 tupleXml.Add(elemXml);
             }
             tupleXml.AddSpan(span);
@@ -435,9 +435,9 @@ namespace Tree
 
                 if (key.Substring(4).Equals(name))
                 {
-                    // The result is count - 1, which is one below the field's position in
-                    // iteration order. For example, a name matching the first key returns -1.
-                    return count - 1;
+                    // The result is count, which is the field's position in
+                    // iteration order. For example, a name matching the first key returns 0.
+                    return count;
                 }
             }
             return -1;
@@ -510,7 +510,7 @@ namespace Tree
     }
         public override string ToJSON() {
             return "{\"entity\":\"ListType\"," +
-                   $"\"elementType\":{typeDecl.type.ToJSON()}," +
+                   $"\"elementType\":{(typeDecl == null ? "null" : typeDecl.type.ToJSON())}," +
                    $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         }
 
