@@ -18,9 +18,8 @@ namespace Parser_new
 
         public BSmeta(string[] args)
         {
-            // The export runs only when loading reports success. LoadData also returns true after
-            // a failed query, once the error has been shown, and the export then runs over an
-            // empty table.
+            // The export runs only when loading reports success. A failed query is shown and
+            // reported as a failure.
             if (LoadData(args)) FastXML(args);
         }
         public bool LoadData(string[] args)
@@ -57,6 +56,7 @@ namespace Parser_new
                 catch (Exception err)
                 {
                     MessageBox.Show(err.Message);
+                    return false;
                 }
             }
 

@@ -26,8 +26,8 @@ namespace Parser_new
 
         public Import_xlsx(string[] args)
         {
-            // The export runs whenever LoadData returns true. That is the case even after a load
-            // error, and then only the sheets read before the error are written.
+            // The export runs whenever LoadData returns true. After a load error, which is shown,
+            // nothing is written.
             if (LoadData(args))
                 Export_txt(args);
         }
@@ -109,6 +109,7 @@ namespace Parser_new
             catch (Exception e)
             {
                 MessageBox.Show(e.Message);
+                return false;
             }
             return true;
         }

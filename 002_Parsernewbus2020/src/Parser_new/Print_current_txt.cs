@@ -17,7 +17,7 @@ namespace Parser_new
         string[] new_args;
 
         /// <summary>
-        /// Print runs only when LoadData returns true. LoadData also returns true after a caught
+        /// Print runs only when LoadData returns true. LoadData returns false after a caught
         /// exception.
         /// </summary>
         public Print_current_txt(string[] args)
@@ -142,6 +142,7 @@ namespace Parser_new
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
 
             }

@@ -32,8 +32,7 @@ namespace Parser_new
             {
                 try
                 {
-                    // LoadData returns true even when an exception was caught, so FastXML can run
-                    // with an empty table and write a file with no obligations.
+                    // LoadData returns false when an exception was caught, so FastXML does not run.
                     string filename = args[1].ToString().Trim() + "otplan.dbf";
                     string connStr = "Provider=VFPOLEDB.1;Data Source={DataSource}";
 
@@ -55,6 +54,7 @@ namespace Parser_new
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;

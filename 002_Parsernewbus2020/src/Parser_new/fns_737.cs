@@ -71,6 +71,7 @@ namespace Parser_new
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return false;
                 }
             }
             return true;
