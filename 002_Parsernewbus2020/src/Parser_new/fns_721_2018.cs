@@ -814,6 +814,7 @@ namespace Parser_new
                             if (kr_name != data721.Rows[i]["kr1_name"].ToString().Trim())
                             {
                                 kr_name = data721.Rows[i]["kr1_name"].ToString().Trim();
+                                kr1_name = "";
                                 if (result0.GetMember(kr_name).Length != 0)
                                 {
                                     if (result0.GetMember(kr_name)[0].MemberType == MemberTypes.Property)
@@ -833,6 +834,7 @@ namespace Parser_new
                             if (kr1_name != data721.Rows[i]["kr2_name"].ToString().Trim())
                             {
                                 kr1_name = data721.Rows[i]["kr2_name"].ToString().Trim();
+                                kr2_name = "";
                                 if (object_class.GetMember(kr1_name).Length != 0)
                                 {
                                     if (object_class.GetMember(kr1_name)[0].MemberType == MemberTypes.Property)

@@ -592,7 +592,8 @@ namespace Parser_new
 
         /// <summary>
         /// Builds the summary blocks for sections 5 and 6 with their section 1 and 2 details.
-        /// Returns null when neither section 5 nor 6 is present.
+        /// Returns null when neither section 5 nor 6 is present. An exception is shown and passed on
+        /// to the caller.
         /// </summary>
         private Parser_new_769_2018.ФайлДокументСвЗадолжУчрВсегоСчетБУ[] data_3()
         {
@@ -724,6 +725,7 @@ namespace Parser_new
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                throw;
             }
             return vsego;
         }
