@@ -349,7 +349,7 @@ namespace Parser_new
 
             // The file name embeds the INN and the current short date in the local culture's
             // format. A second export on the same day overwrites the first.
-            string exmlfilename = args[1].Trim() + "pfxd_" + args[2].Trim() + "_" + DateTime.Now.ToShortDateString() + ".xml";
+            string exmlfilename = args[1].Trim() + "pfxd_" + args[2].Trim() + "_" + DateTime.Now.ToShortDateString().Replace("/", ".") + ".xml";
 
             XmlSerializer Serializer = new XmlSerializer(typeof(financialActivityPlan2017));
             // FileMode.Create replaces any existing file with the same name.

@@ -163,9 +163,9 @@ namespace Parser_new
                 {
 
                     string file_template = new_args[0].ToString().Trim();
-                    // ToShortDateString follows the current culture. A culture that uses "/" would
-                    // put a path separator into the file name.
-                    string filename = new_args[3].ToString() + "_" + System.DateTime.Now.ToShortDateString() + ".xlsx";
+                    // ToShortDateString follows the current culture; a "/" is turned into a dot so
+                    // it puts no path separator into the file name.
+                    string filename = new_args[3].ToString() + "_" + System.DateTime.Now.ToShortDateString().Replace("/", ".") + ".xlsx";
                     string path_file = new_args[2].ToString().Trim();
 
 

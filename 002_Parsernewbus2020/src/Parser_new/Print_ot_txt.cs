@@ -42,8 +42,8 @@ namespace Parser_new
                     string template_path = args[1].ToString().Trim();
                     // ToShortDateString follows the current culture, so the date part of the name
                     // depends on the machine's regional settings. Under ru-RU, for example, it
-                    // reads like "05.03.2024".
-                    string file_name = args[4].ToString().Trim() + args[5].ToString().Trim() + "_" + DateTime.Now.ToShortDateString() + ".xlsx";
+                    // reads like "05.03.2024"; a slash is turned into a dot.
+                    string file_name = args[4].ToString().Trim() + args[5].ToString().Trim() + "_" + DateTime.Now.ToShortDateString().Replace("/", ".") + ".xlsx";
                     DateTime date = new DateTime();
                     // A backslash in the date argument is turned into a dot before parsing, so
                     // "05\03\2024" is read like "05.03.2024". On failure the message is shown and

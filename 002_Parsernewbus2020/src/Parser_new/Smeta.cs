@@ -116,9 +116,9 @@ namespace Parser_new
 
             }
 
-            // The short date uses the current culture; a culture whose date contains "/" would
-            // give an invalid file name. A run on the same day overwrites the earlier file.
-            string file_nameСС = args[1].Trim() + "otplan_" + DateTime.Now.ToShortDateString() + ".xml";
+            // The short date uses the current culture, with a "/" turned into a dot. A run on the
+            // same day overwrites the earlier file.
+            string file_nameСС = args[1].Trim() + "otplan_" + DateTime.Now.ToShortDateString().Replace("/", ".") + ".xml";
 
 
             XmlSerializer serializerСС = new XmlSerializer(typeof(budgetaryCircumstances));
