@@ -95,6 +95,32 @@ public class CompilerTests
         (code, output, _) = Run("func f(n: Int)\n    if n then\n        print n;\n    end\nend\n", "s");
         Assert.That(code, Is.EqualTo(1));
         Assert.That(output, Does.Contain("Error: 'condition' in the if-statement should be of type 'bool'"));
+
+        // An elsif condition is checked too, columns of later lines count from 1, an Int goes into
+        // a Real, and a full declaration names its own parameters.
+        SetUp();
+        (code, output, _) = Run("""
+            var r : Real := 1.0;
+            func f(a: Int): Int;
+            func f(n: Int): Int
+                return n;
+            end
+            func main()
+                r := 1;
+                if r > 0.5 then
+                    print f(1);
+                elsif r then
+                    print 2;
+                end
+            end
+
+            """, "s");
+        Assert.That(output.Trim(), Is.EqualTo("(10:11,10:12) Error: 'condition' in the if-statement should be of type 'bool'"));
+        Assert.That(code, Is.EqualTo(1));
+
+        SetUp();
+        (code, output, _) = Run("func main()\n    var g := func(n: Int): Int;\nend\n", "s");
+        Assert.That(output, Does.Contain("(2:14,2:18) Error: function body expected"));
     }
 
     [Test]
@@ -103,6 +129,11 @@ public class CompilerTests
         var (code, output, _) = Run(Clean, "a");
         Assert.That(code, Is.EqualTo(0));
         Assert.That(output, Does.Contain("CONSTANT limit OFFSET 0 TYPE Int"));
+
+        // A tuple element read by name is reported with its number and name.
+        SetUp();
+        (code, output, _) = Run("var p := (a: 1, b: 2);\nvar n : Int := p.b;\n", "a");
+        Assert.That(output, Does.Contain("002 b\n"));
     }
 
     [Test]
@@ -118,6 +149,13 @@ public class CompilerTests
         var root = XElement.Load(xml);
         Assert.That(root.Elements("FunctionDeclaration").Select(f => (string)f.Element("Id").Attribute("name")),
             Is.EqualTo(new[] { "fact", "main" }));
+
+        // Quotes in a string and a loop without a header give valid JSON.
+        SetUp();
+        (code, _, path) = Run("func main()\n    loop\n        print \"say \"\"hi\"\"\";\n        break;\n    end\nend\n", "j");
+        Assert.That(code, Is.EqualTo(0));
+        Assert.That(System.Text.Json.JsonDocument.Parse(File.ReadAllText(Path.ChangeExtension(path, ".json"))).RootElement.GetRawText(),
+            Does.Contain("\"literal\":\"say \\\"hi\\\"\""));
     }
 
     [Test]
