@@ -135,7 +135,9 @@ namespace Parser_new.Tests
             Dbf(dbf + "k_737.dbf", "month_n N2, org_id N5, str_num N5, str_numa C5, str_kod C3, c4 N15.2, c5 N15.2, c6 N15.2, c7 N15.2, c8 N15.2, c9 N15.2, c10 N15.2",
                 new object[] { 12, 3, 10, "10", "", 800m, 0m, 800m, 0m, 0m, 0m, 800m },
                 new object[] { 12, 3, 40, "40", "130", 800m, 0m, 800m, 0m, 0m, 0m, 800m },
-                new object[] { 12, 3, 200, "200", "", 0m, 0m, 0m, 0m, 0m, 0m, 0m });
+                new object[] { 12, 3, 200, "200", "", 0m, 0m, 0m, 0m, 0m, 0m, 0m },
+                // The "БД" organisation of the same INN is left out of the report.
+                new object[] { 12, 1, 40, "40", "130", 5m, 0m, 5m, 0m, 0m, 0m, 5m });
         }
 
         [Test]
@@ -191,6 +193,8 @@ namespace Parser_new.Tests
             Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
             Assert.That(Values(xml, "budgetClassificationCode"), Does.Contain("07511301995050000130").And.Contain("07507020120100590611241"));
             Assert.That(Values(xml, "execTotal"), Does.Contain("450").And.Contain("280"));
+            // The first funding-source row, the total, is written beside the rows after it.
+            Assert.That(Values(xml, "execTotal"), Does.Contain("-170").And.Contain("-450"));
         }
 
         [Test]
