@@ -118,7 +118,7 @@ namespace Aras.Client.Controls
             string innerChainPattern = @"^{.+}$";
             string simpleChainPattern = @"^[[].+[]]$";
 
-            System.Text.RegularExpressions.Regex bicycleregex = new System.Text.RegularExpressions.Regex(innerChainPattern);
+            System.Text.RegularExpressions.Regex innerChainRegex = new System.Text.RegularExpressions.Regex(innerChainPattern);
             System.Text.RegularExpressions.Regex simpleregex = new System.Text.RegularExpressions.Regex(simpleChainPattern);
             
             foreach (Nonterminal nonterminal in grammar.Nonterminals)
@@ -135,7 +135,7 @@ namespace Aras.Client.Controls
                         }
                         string strippedItem = item.Substring(1, item.Length - 2);
 
-                        if (bicycleregex.IsMatch(item))
+                        if (innerChainRegex.IsMatch(item))
                         {
                             ILexeme lexeme = grammar.GetNonterminalByName(strippedItem);
                             if (lexeme != null)
