@@ -52,10 +52,10 @@ namespace Parser_new
                             string info = "В папке " + args[1].Trim() + " созданы отчеты:\n";
                             int year = Convert.ToInt32(args[7].ToString().Trim());
 
-                            // The year ranges below overlap rather than form an if/else chain. A
+                            // The year tests below are separate rather than an if/else chain. A
                             // year before 2019 runs only this generator set. A year of 2022 or
-                            // later runs the ">=
-                            // 2022" block, and from 2023 on it also runs the ">= 2023" block.
+                            // later runs the ">= 2022" block, and from 2023 on it also runs the
+                            // ">= 2023" block.
                             if (year < 2019)
                             {
                                 f121 bus121 = new f121();
@@ -112,8 +112,8 @@ namespace Parser_new
                                     }
                             }
 
-                            // Years 2019 and 2020 reach this block. Only the 2020-suffixed classes are used
-                            // here, except for 127, which keeps the older class.
+                            // Years 2019 and 2020 reach this block. Only the 2020-suffixed
+                            // classes are used here, except for 127, which keeps the older class.
                             if (year >= 2019 && year < 2021)
                             {
                                 f121_2020 bus121 = new f121_2020();
