@@ -181,7 +181,7 @@ namespace Lexical
             // The image is escaped so that special characters give valid JSON.
             return $"{{\"image\":\"{EscapeJson(image)}\"," + $"\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         }
-        private static string EscapeJson(string s) {
+        public static string EscapeJson(string s) {
             if (s == null) return "";
             var sb = new System.Text.StringBuilder();
             foreach (char ch in s) {

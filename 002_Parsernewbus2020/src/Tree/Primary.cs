@@ -265,7 +265,7 @@ namespace Tree
             return tmp;
         }
         public override string ToJSON() =>
-$"{{\"entity\":\"Literal\",\"literal\":\"{value.image.Replace("\\", "\\\\").Replace("\"", "\\\"")}\",\"span\":{(span == null ? "null" : span.ToJSON())}}}";
+$"{{\"entity\":\"Literal\",\"literal\":\"{Token.EscapeJson(value.image)}\",\"span\":{(span == null ? "null" : span.ToJSON())}}}";
         public override XElement ToXML()
         {
             var e = new XElement("Literal");
