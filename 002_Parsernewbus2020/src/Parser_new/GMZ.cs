@@ -320,10 +320,8 @@ namespace Parser_new
                                     PB = exdata[i, 1].ToString().Trim();
                                     indexList.regNum = PB;
 
-                                    // Only non-empty cells are counted, but they are then read
-                                    // from the first column in order, so a blank cell followed by
-                                    // a filled one drops the later value; a null cell inside that
-                                    // count range would throw.
+                                    // Only non-empty cells are counted and read, so a blank cell
+                                    // before a filled one is skipped.
                                     int n = 0;
                                     if (exdata[i, 2] != null && exdata[i, 2].ToString().Trim() != string.Empty) n++;
                                     if (exdata[i, 3] != null && exdata[i, 3].ToString().Trim() != string.Empty) n++;
@@ -331,9 +329,10 @@ namespace Parser_new
                                     if (n != 0)
                                     {
                                         indexList.contentIndex = new string[n];
-                                        for (int o1 = 0; o1 < n; o1++)
+                                        for (int o1 = 0, c = 2; o1 < n; o1++, c++)
                                         {
-                                            indexList.contentIndex[o1] = exdata[i, 2 + o1].ToString().Trim();
+                                            while (exdata[i, c] == null || exdata[i, c].ToString().Trim() == string.Empty) c++;
+                                            indexList.contentIndex[o1] = exdata[i, c].ToString().Trim();
                                             if (indexList.contentIndex[o1].Length > 2000) indexList.contentIndex[o1] = indexList.contentIndex[o1].Substring(0, 2000);
                                         }
                                     }
@@ -344,9 +343,10 @@ namespace Parser_new
                                     if (n != 0)
                                     {
                                         indexList.conditionIndex = new string[n];
-                                        for (int o1 = 0; o1 < n; o1++)
+                                        for (int o1 = 0, c = 5; o1 < n; o1++, c++)
                                         {
-                                            indexList.conditionIndex[o1] = exdata[i, 5 + o1].ToString().Trim();
+                                            while (exdata[i, c] == null || exdata[i, c].ToString().Trim() == string.Empty) c++;
+                                            indexList.conditionIndex[o1] = exdata[i, c].ToString().Trim();
                                             if (indexList.conditionIndex[o1].Length > 2000) indexList.conditionIndex[o1] = indexList.conditionIndex[o1].Substring(0, 2000);
                                         }
                                     }
@@ -431,9 +431,10 @@ namespace Parser_new
                                         if (n != 0)
                                         {
                                             indexList.contentIndex = new string[n];
-                                            for (int o1 = 0; o1 < n; o1++)
+                                            for (int o1 = 0, c = 2; o1 < n; o1++, c++)
                                             {
-                                                indexList.contentIndex[o1] = exdata[i, 2 + o1].ToString().Trim();
+                                                while (exdata[i, c] == null || exdata[i, c].ToString().Trim() == string.Empty) c++;
+                                                indexList.contentIndex[o1] = exdata[i, c].ToString().Trim();
                                                 if (indexList.contentIndex[o1].Length > 2000) indexList.contentIndex[o1] = indexList.contentIndex[o1].Substring(0, 2000);
                                             }
                                         }
@@ -444,9 +445,10 @@ namespace Parser_new
                                         if (n != 0)
                                         {
                                             indexList.conditionIndex = new string[n];
-                                            for (int o1 = 0; o1 < n; o1++)
+                                            for (int o1 = 0, c = 5; o1 < n; o1++, c++)
                                             {
-                                                indexList.conditionIndex[o1] = exdata[i, 5 + o1].ToString().Trim();
+                                                while (exdata[i, c] == null || exdata[i, c].ToString().Trim() == string.Empty) c++;
+                                                indexList.conditionIndex[o1] = exdata[i, c].ToString().Trim();
                                                 if (indexList.conditionIndex[o1].Length > 2000) indexList.conditionIndex[o1] = indexList.conditionIndex[o1].Substring(0, 2000);
                                             }
                                         }
@@ -1182,10 +1184,12 @@ namespace Parser_new
                         if (decimal.TryParse(item.averagePrice, out avPrice))
                             serv.averagePrice = avPrice;
                         // A paid service always reaches the price table scan; if the first row
-                        // there is blank, the list stays null and Pr_Enactment will throw when it
-                        // iterates it.
-                        serv.priceEnactment = Pr_Enactment(item.priceEnactment);
+                        // there is blank, the list stays null and no price act is written.
+                        if (item.priceEnactment != null)
+                            serv.priceEnactment = Pr_Enactment(item.priceEnactment);
                         serv.volumeIndex = IndexArray(item.volumeIndex, true);
+                        serv.payService = true;
+                        serv.payServiceSpecified = true;
                     }
                     else if ((item.type == "S" && !item.payService) || item.type == "W")
                     {

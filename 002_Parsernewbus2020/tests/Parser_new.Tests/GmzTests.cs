@@ -29,8 +29,9 @@ namespace Parser_new.Tests
         public void TearDown() => Directory.Delete(dir, true);
 
         // One service of part 1, in the rows of the form: heading, name, categories, quality and
-        // volume indicators, the acts of its rendering and its informing procedure.
-        static IEnumerable<object[]> Service(int number, string name, string unique, string register, string volume)
+        // volume indicators, the acts of its rendering and its informing procedure. A paid service has
+        // a price in column 13 and its content cell in column 3 rather than 2.
+        static IEnumerable<object[]> Service(int number, string name, string unique, string register, string volume, bool paid = false)
         {
             yield return new object[] { "Раздел " + number };
             yield return Row(1, "1. Наименование муниципальной услуги   " + name, 15, unique);
@@ -41,13 +42,15 @@ namespace Parser_new.Tests
             yield return new object[] { "3. Показатели, характеризующие объем и (или) качество муниципальной услуги" };
             yield return new object[] { "3.1. Показатели, характеризующие качество муниципальной услуги" };
             yield return new object[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10" };
-            yield return Row(1, register, 2, "Очная", 5, "Группа", 7, "Доля выпускников", 9, "744", 10, "95", 12, "96", 14, "97");
+            yield return Row(1, register, paid ? 3 : 2, "Очная", 5, "Группа", 7, "Доля выпускников", 9, "744", 10, "95", 12, "96", 14, "97");
             yield return Row(1, "допустимые (возможные) отклонения от установленных показателей качества, в пределах которых муниципальное задание считается выполненным (процентов)", 3, "5");
             yield return new object[] { "3.2. Показатели, характеризующие объем муниципальной услуги" };
             yield return new object[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10" };
-            yield return Row(1, register, 7, "Число обучающихся", 9, "792", 10, volume, 11, volume, 12, volume);
+            yield return Row(1, register, 7, "Число обучающихся", 9, "792", 10, volume, 11, volume, 12, volume, 13, paid ? "150" : null);
             yield return Row(1, "допустимые (возможные) отклонения от установленных показателей объема, в пределах которых муниципальное задание считается выполненным (процентов)", 3, "10");
             yield return new object[] { "4. Нормативные правовые акты, устанавливающие размер платы (цену, тариф)" };
+            yield return new object[] { "1", null, "2", null, "3", null, "4", null, "5" };
+            yield return new object[0];
             yield return new object[] { "5. Порядок оказания муниципальной услуги" };
             yield return new object[] { "5.1. Нормативные правовые акты, регулирующие порядок оказания муниципальной услуги" };
             yield return new object[0];
@@ -70,7 +73,7 @@ namespace Parser_new.Tests
             yield return new object[] { "Часть 1. Сведения об оказываемых муниципальных услугах" };
             foreach (var row in Service(1, "Реализация основных общеобразовательных программ", "801012О.99.0.БА81АЭ92001", "801012О.99.0.БА81АЭ92001", "120"))
                 yield return row;
-            foreach (var row in Service(2, "Присмотр и уход", "853211О.99.0.БВ19АА56000", "853211О.99.0.БВ19АА56000", "45"))
+            foreach (var row in Service(2, "Присмотр и уход", "853211О.99.0.БВ19АА56000", "853211О.99.0.БВ19АА56000", "45", true))
                 yield return row;
             yield return new object[] { "Часть 3. Прочие сведения о муниципальном задании" };
             yield return new object[] { "1. Основания для досрочного прекращения выполнения муниципального задания ликвидация учреждения" };
@@ -124,8 +127,11 @@ namespace Parser_new.Tests
             Assert.That(Values("nextYear"), Does.Contain("120").And.Contain("45").And.Contain("95"));
             Assert.That(Values("earlyTermination"), Is.EqualTo(new[] { "ликвидация учреждения" }));
             Assert.That(Values("periodicityTerm"), Is.EqualTo(new[] { "ежегодно" }));
-            // Lines of unpaid services' <payService>false are dropped from the rewritten file.
+            // Lines of unpaid services' <payService>false are dropped from the rewritten file; the
+            // paid one, with an empty table of price acts, keeps <payService>true.
             Assert.That(File.ReadAllText(output), Does.Not.Contain("<payService>false"));
+            Assert.That(services.Select(s => s.Elements().Where(e => e.Name.LocalName == "payService").Select(e => e.Value).SingleOrDefault()), Is.EqualTo(new[] { null, "true" }));
+            Assert.That(Values("contentIndex"), Is.EqualTo(new[] { "Очная", "Очная" }));
         }
     }
 }
