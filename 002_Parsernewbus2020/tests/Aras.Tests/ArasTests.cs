@@ -96,7 +96,7 @@ namespace Aras.Tests
             }
         }
 
-        [Test]
+        [Test, Timeout(20000)]
         public void LexerRules()
         {
             // Ignored tokens are dropped; the first pattern in the vocabulary that matches wins.
@@ -112,6 +112,11 @@ namespace Aras.Tests
                 Is.EqualTo(new[] { "WORD:ab+cd", "PLUS:+", "WORD:e" })));
             Assert.That(tokens, Does.Contain("Token: [a-z]+\tText: ab+cd"));
             Assert.Throws<TerminatorException>(() => Capture(() => escaped.Analyze(@"ab\")));
+
+            // A pattern that can match an empty string takes its first non-empty match.
+            var optional = new LexicalAnalyzer(
+                @"<vocabulary><tokens><token name=""NUM"">[0-9]*</token><token name=""WORD"">[a-z]+</token></tokens></vocabulary>", false);
+            Capture(() => Assert.That(optional.Analyze("ab12").Select(t => t.Name + ":" + t.Text), Is.EqualTo(new[] { "WORD:ab", "NUM:12" })));
         }
 
         [Test]

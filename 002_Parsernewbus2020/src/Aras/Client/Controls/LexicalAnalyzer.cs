@@ -253,8 +253,9 @@ namespace Aras.Client.Controls
                 foreach(Token token in tokens)
                 {
                     // The first vocabulary pattern that matches anywhere in the text wins, even if
-                    // a later token would match earlier in the text.
+                    // a later token would match earlier in the text. An empty match is passed over.
                     Match match = Regex.Match(workString, token.Pattern, token.RegexOptions);
+                    while(match.Success && match.Length == 0) match = match.NextMatch();
                     if(match.Success)
                     {
                         string left     = workString.Substring(0, match.Index);
