@@ -103,7 +103,8 @@ namespace Parser_new
 
                             string[] separatorRows = { "\n" };
                             string[] separator = { "|" };
-                            string str = sr.ReadToEnd();
+                            // With "\r" removed first, a blank CRLF line is dropped like a blank LF line.
+                            string str = sr.ReadToEnd().Replace("\r", "");
                             string[] rows = str.Split(separatorRows, StringSplitOptions.RemoveEmptyEntries);
                             bool delete = false;
 
@@ -128,11 +129,13 @@ namespace Parser_new
                                 {
                                     data.Rows.Add();
                                     // More fields than columns throw on data.Columns[col]; fewer
-                                    // fields leave the remaining cells empty.
+                                    // fields, and an empty number field, leave their cells empty.
+                                    // A decimal is read with a dot or a comma in any culture.
                                     for (int col = 0; col < words.Length; col++)
-                                        if (data.Columns[col].DataType != typeof(double))
+                                        if (words[col].Trim().Length == 0 && data.Columns[col].DataType != typeof(string)) continue;
+                                        else if (data.Columns[col].DataType != typeof(double))
                                             data.Rows[data.Rows.Count - 1][col] = Convert.ChangeType(words[col].Trim(), data.Columns[col].DataType);
-                                        else data.Rows[data.Rows.Count - 1][col] = Convert.ChangeType(words[col].Trim().Replace(".", ","), data.Columns[col].DataType);
+                                        else data.Rows[data.Rows.Count - 1][col] = Convert.ChangeType(words[col].Trim().Replace(",", "."), data.Columns[col].DataType, System.Globalization.CultureInfo.InvariantCulture);
                                 }
                             }
                         }

@@ -25,7 +25,7 @@ namespace Parser_new.Tests
         [TearDown]
         public void TearDown() => Directory.Delete(dir, true);
 
-        string Dated(string prefix) => prefix + "_" + DateTime.Now.ToShortDateString() + ".xlsx";
+        string Dated(string prefix) => prefix + "_" + DateTime.Now.ToShortDateString().Replace("/", ".") + ".xlsx";
 
         [Test]
         public void ImportWritesEverySheetAsText()
@@ -64,16 +64,21 @@ namespace Parser_new.Tests
             var encoding = Encoding.GetEncoding(1251);
             File.WriteAllText(dir + "control.txt", string.Join("\r\n", dir + "template.xlsx", dir + "data.txt", dir + "out/", "list", "Список школ",
                 "Номер|i", "Название|c", "Сумма|n") + "\r\n", encoding);
-            File.WriteAllText(dir + "data.txt", "Номер|Название|Сумма|\r\n1|Школа № 1|100.5|\r\n2|Школа № 2|7.25|\r\n", encoding);
-            Assert.That(Messages(() => new Print_current_txt(new[] { "print_current_txt", dir + "control.txt" })), Is.Empty);
-            string output = dir + "out/" + Dated("list");
-            Assert.That(File.Exists(output), Is.True, output);
-            using (var book = new XLWorkbook(output))
+            // A blank CRLF line is skipped and an empty integer field is left empty.
+            File.WriteAllText(dir + "data.txt", "Номер|Название|Сумма|\r\n1|Школа № 1|100.5|\r\n\r\n|Школа № 2|7,25|\r\n", encoding);
+            foreach (string culture in new[] { "ru-RU", "en-US" })
             {
-                var cells = book.Worksheet(1).CellsUsed().ToDictionary(c => c.Address.ToString(), c => c.Value);
-                Assert.That(cells.Values.Select(v => v.ToString()), Does.Contain("Список школ").And.Contain("Название").And.Contain("Школа № 2"));
-                // An "n" column takes the number with the ru-RU decimal comma, an "i" column an integer.
-                Assert.That(cells.Values.OfType<double>(), Does.Contain(100.5).And.Contain(7.25));
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(culture);
+                Assert.That(Messages(() => new Print_current_txt(new[] { "print_current_txt", dir + "control.txt" })), Is.Empty);
+                string output = dir + "out/" + Dated("list");
+                Assert.That(File.Exists(output), Is.True, output);
+                using (var book = new XLWorkbook(output))
+                {
+                    var cells = book.Worksheet(1).CellsUsed().ToDictionary(c => c.Address.ToString(), c => c.Value);
+                    Assert.That(cells.Values.Select(v => v.ToString()), Does.Contain("Список школ").And.Contain("Название").And.Contain("Школа № 2"));
+                    // An "n" column takes a number with a decimal dot or comma in either culture.
+                    Assert.That(cells.Values.OfType<double>(), Is.EquivalentTo(new[] { 100.5, 7.25 }));
+                }
             }
         }
 
