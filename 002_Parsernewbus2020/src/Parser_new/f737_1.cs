@@ -167,9 +167,9 @@ namespace Parser_new
                     annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = i.founder_fullName;
                 else
                     annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = founder;
-                // founderAuthorityOkpo is filled from the institution's own OKPO, not a
-                // founder-specific code.
-                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = i.okpo_code;
+                // founderAuthorityOkpo is the OKPO of the founder found by name in the base.
+                Institution founderInstitution = Org.GetInstitutionByName(annualBalanceF0503737.body.position.generalData.founderAuthority.fullName);
+                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = founderInstitution != null ? founderInstitution.okpo_code : null;
             }
 
             // This collects the distinct org_id values in first-seen order. Each one becomes a

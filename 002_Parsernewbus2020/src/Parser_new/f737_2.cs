@@ -161,7 +161,8 @@ namespace Parser_new
                 else
                     annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = founder;
 
-                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = org.okpo_code;
+                Parser_new_inst.Institution founderInstitution = Org.GetInstitutionByName(annualBalanceF0503737.body.position.generalData.founderAuthority.fullName);
+                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = founderInstitution != null ? founderInstitution.okpo_code : null;
             }
 
             // Distinct org_id values are collected in first-seen order, and each one becomes one

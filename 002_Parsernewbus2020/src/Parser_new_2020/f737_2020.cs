@@ -166,8 +166,9 @@ namespace Parser_new_2020
                 else
                     annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = founder;
 
-                // The founder OKPO is set from the institution's own OKPO code.
-                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = myOrg.okpo_code;
+                // The founder OKPO is that of the founder found by name in the base.
+                Institution founderInstitution = Org.GetInstitutionByName(annualBalanceF0503737.body.position.generalData.founderAuthority.fullName);
+                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = founderInstitution != null ? founderInstitution.okpo_code : null;
             }
 
 

@@ -195,7 +195,8 @@ namespace Parser_new_2020
                     annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = inst.founder_fullName;
                 else
                     annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = founder;
-                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = inst.okpo_code;
+                Parser_new_inst.Institution founderInstitution = Org.GetInstitutionByName(annualBalanceF0503737.body.position.generalData.founderAuthority.fullName);
+                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = founderInstitution != null ? founderInstitution.okpo_code : null;
             }
 
             // Collects the distinct org_id values in order of first appearance. Each one becomes

@@ -153,7 +153,8 @@ namespace Parser_new_2020
                 annualBalanceF0503737.body.position.generalData.okpo = institution.okpo_code;
                 annualBalanceF0503737.body.position.generalData.oktmo.code = institution.oktmo_code;
                 if (founder=="") annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = institution.founder_fullName; else annualBalanceF0503737.body.position.generalData.founderAuthority.fullName = founder;
-                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = institution.okpo_code;
+                Institution founderInstitution = Org.GetInstitutionByName(annualBalanceF0503737.body.position.generalData.founderAuthority.fullName);
+                annualBalanceF0503737.body.position.generalData.founderAuthorityOkpo = founderInstitution != null ? founderInstitution.okpo_code : null;
             }
             List<int> org_id = new List<int>();
             for (int i = 0; i < data.Rows.Count; ++i)

@@ -243,6 +243,8 @@ namespace Parser_new.Tests
             var xml = Report("737");
             Assert.That(Values(xml, "fullName"), Does.Contain("МБОУ Школа № 1"));
             Assert.That(Values(xml, "approvedPlanAssignments"), Does.Contain("800"));
+            // The founder's OKPO is that of the founder named in membux.dbf, found in the base.
+            Assert.That(Values(xml, "founderAuthorityOkpo"), Is.EqualTo(new[] { "87654321" }));
         }
 
         [Test]
@@ -270,7 +272,8 @@ namespace Parser_new.Tests
             var expected = new (string form, string element, string value)[]
             {
                 ("121", "total", "75"), ("127", "execTotal", "450"), ("130", "lineCode", "011"),
-                ("721", "total", "1000"), ("730", "totalStartYear", "60"), ("737", "approvedPlanAssignments", "800")
+                ("721", "total", "1000"), ("730", "totalStartYear", "60"), ("737", "approvedPlanAssignments", "800"),
+                ("737", "founderAuthorityOkpo", "87654321")
             };
             foreach (var (form, element, value) in expected)
             {
@@ -379,6 +382,7 @@ namespace Parser_new.Tests
             Check("annualBalanceF0503721_№.xml", "2020", "total", "1000");
             Check("annualBalanceF0503730_№.xml", "2020", "totalStartYear", "60");
             Check("annualBalanceF0503737_№.xml", "2020", "approvedPlanAssignments", "800");
+            Check("annualBalanceF0503737_№.xml", "2020", "founderAuthorityOkpo", "87654321");
 
             foreach (string file in Directory.GetFiles(output))
                 File.Delete(file);
@@ -401,6 +405,7 @@ namespace Parser_new.Tests
             Check("annualBalanceF0503721_№.xml", "2018", "total", "1000");
             Check("annualBalanceF0503730_№.xml", "2018", "totalStartYear", "60");
             Check("annualBalanceF0503737(1)_№.xml", "2018", "approvedPlanAssignments", "800");
+            Check("annualBalanceF0503737(1)_№.xml", "2018", "founderAuthorityOkpo", "87654321");
         }
 
         [Test]

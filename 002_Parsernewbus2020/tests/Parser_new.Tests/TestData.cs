@@ -116,6 +116,14 @@ namespace Parser_new.Tests
         <t:grbs><t:regNum>03730000009</t:regNum><t:fullName>Департамент образования</t:fullName></t:grbs>
       </t:main>
     </position>
+    <position>
+      <t:regNum>03730000010</t:regNum>
+      <t:main>
+        <t:fullName>Министерство образования</t:fullName>
+        <t:inn>7701000010</t:inn>
+        <t:classifier><t:okpo><t:code>87654321</t:code></t:okpo></t:classifier>
+      </t:main>
+    </position>
   </body>
 </nsiOgs>
 ");
