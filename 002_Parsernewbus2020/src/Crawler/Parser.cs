@@ -59,10 +59,16 @@ namespace Crawler
 			//msh stuff
 		    doc.write(new Object[] {HtmlContent});
 			doc.close();
-			PushElements();
-			// Decremented as soon as the links are rewritten, so the pool's slot is freed before
-			// the outer HTML is read back.
-			ParserPool.count--;
+			try
+			{
+				PushElements();
+			}
+			finally
+			{
+				// Decremented as soon as the links are rewritten, or their rewriting has failed, so
+				// the pool's slot is freed before the outer HTML is read back.
+				ParserPool.count--;
+			}
 			// Replaces the content with the outer HTML of the html element. Anything before it,
 			// such as a doctype, is left out of the result.
 			foreach(IHTMLElement el in doc.all)

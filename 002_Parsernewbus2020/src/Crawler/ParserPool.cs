@@ -52,20 +52,25 @@ namespace Crawler
 		}
 		public string ParsePage(Dumpable dumpable, IKey pageKey)
 		{
-            string parsedContent = "";
+            string parsedContent = ((ResourceReference)dumpable).StreamDump();
             // While this flag is true, the notification handler's loop does not run, so a page is
-            // not parsed again from inside its own parse.
+            // not parsed again from inside its own parse. A failed parse clears it as well.
             parsing = true;
 
-			// Entries are queued but never taken off, so the queue grows with every page.
-			WaitingList.Enqueue(new QPair(((ResourceReference)dumpable).StreamDump(), CentralFactory.centralFactory.GetDomain()));
-			// When the limit is reached, the page is not parsed and the empty string is returned
-			// as its content.
-			if(count < maxThreads)
+			// When the limit is reached, the page is not parsed: it waits in the queue and its
+			// downloaded content is returned as it is.
+			try
 			{
-                parsedContent = newParser(dumpable, pageKey);
+				if(count < maxThreads)
+				{
+                    parsedContent = newParser(dumpable, pageKey);
+				}
+				else WaitingList.Enqueue(new QPair(parsedContent, CentralFactory.centralFactory.GetDomain()));
 			}
-			parsing = false;
+			finally
+			{
+				parsing = false;
+			}
             return parsedContent;
 		}
         private string newParser(Dumpable dumpable,IKey pageKey)

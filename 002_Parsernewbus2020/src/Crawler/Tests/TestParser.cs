@@ -16,6 +16,14 @@ namespace Crawler.Tests
         private ICentralFactory factory;
         private UrlStack urlStack; 
         
+        [SetUp]
+        public void SetUp()
+        {
+            factory = CentralFactory.centralFactory;
+            urlStack = (UrlStack)factory.GetUrlStack();
+            parserPool = new ParserPool(1);
+        }
+
         /// <summary>
         /// Helper function to get source from given url site.
         /// </summary>
